@@ -1,0 +1,1011 @@
+#pragma warning disable 1591
+
+namespace AllaRel.WebAPI {
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="WebAPISoap", Namespace="http://melnera.com/webservices/vault/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
+    public partial class WebAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback Customization_UpdateResellerPortalCustomizationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customization_UpdateUserCustomizationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Security_LoginOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Reports_LoadInvoicesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Reports_GetAccountCustomizationsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Reports_GetAccountUsagesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Reports_GetBackupStatusesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Reports_GetLockedAccountsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Reports_GetServerUsagesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Reports_GetWebOperatorReportOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Reports_GetWebOperatorReportsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Replication_LoadReplicatedBackupSetsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Replication_LoadReplicatedVersionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Schedule_AddScheduleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Schedule_DeleteScheduleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Schedule_Get_All_SchedulesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Schedule_GetScheduleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Schedule_GetScheduleByNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Schedule_UpdateScheduleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Events_GetEventsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Events_GetAccountsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Events_GetEventOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Events_UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Events_UpdateUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BackupSets_LoadBackupSetsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BackupSets_LoadValidVersionsForBackupSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Heartbeat_GetAccountCommandsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_GetBillingSummaryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_GetCustomersUsageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_GetSalesSummaryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_ReturnFieldOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_AddBillingScaleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_AddBillingScaleDetailsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_AddBillingScaleVersionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_ReturnScaleVersionInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_ReturnScaleDetailInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_GetBillingScaleExistsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_GetBillingLocationsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_GetBillingUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_GetBillingUnlimitedUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_GetBillingScaleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_UpdateBillingScaleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Letters_AddLetterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Letters_ModifyLetterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Letters_DeleteLetterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Letters_LoadLettersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Letters_LoadSpecificLettersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Letters_LoadLetterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Letters_UpdateDefaultSystemLetterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Letters_LoadDefaultSystemLetterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Settings_loadGeneralSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Settings_LoadPrimaryServerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Settings_NotificationSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Settings_GeneralSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Settings_loadEmailConfigOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Settings_loadResellerEmailConfigOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Settings_InsertEmailSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Settings_UpdateEmailSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Settings_UpdatePrimaryServerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Settings_UpdateResellerEmailSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Email_EmailLetterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Email_EmailUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Email_SendLetterToUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Email_SendLetterToEmailAddressOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Server_RunningServersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Server_ReturnLicenceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Server_CheckRegisteredServerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Server_LoadConnectedUsersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Server_LoadAllConnectedUsersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Server_AddForceUpdatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Server_AddRegisteredServerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Server_AddArchiveServerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Server_AddClientSideRepServerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Server_AddServerSideRepServerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Server_DeleteAddedServerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Server_GetAddedServersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Server_LoadArchiveServerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Server_LoadReplicationServerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Server_GetSQLServerVersionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Profiling_LoadProfilingJobsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Profiling_LoadValidateHealingDetailsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Profiling_LoadHealingDetailsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Profiling_LoadHealingFilesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Logs_LoadBackupJobLogsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Logs_LoadEventsForVersionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Logs_LoadLogEventTypesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Logs_LoadModulesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Logs_LoadTransactionLogEventsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Logs_LoadVersionsForBackupJobOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Logs_LoadBackupDetailsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Logs_LoadAllBackupUsersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Logs_LoadAuditLogsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Logs_AllSystemLogsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Logs_ReplicationLogsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Logs_ReplicationDetailsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Logs_SystemLogsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Logs_SystemLogsDetailsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Commission_AddCommissionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Commission_DeleteCommissionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Commission_AddCommissionVersionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Commission_LoadComissionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Commission_LoadComissionVersionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Menu_LoadMenuOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Notification_AddTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Notification_DeleteTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Notification_LoadTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Notification_LoadTemplatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Notification_LoadTemplateUsersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Notification_LoadTemplateValuesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Notification_LoadTypesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Notification_UpdateTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Stats_WelcomeScreenOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Stats_LoadBackupSetsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Stats_LoadUserBackupSetsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback StatusCode_LoadStatusCodesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SystemUser_AddSystemUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SystemUser_LoadSystemUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SystemUser_LoadSystemUsersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SystemUser_UpdateSystemUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Location_AddLocationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Location_AddISPLocationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Location_DeleteLocationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Location_Get_Modify_LocationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Location_LoadLocationsForCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Location_ReturnTotalQuotaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Location_UpdateISPLocationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Location_UpdateLocationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Location_UpdateQuotaRestrictionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customization_GetDefaultCustomizationForUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customization_AddResellerPortalCustomizationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customization_DeleteResellerPortalCustomizationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customization_GetCustomizationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customization_GetResellerCustomizationAvailabilityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customization_GetResellerPortalCustomizationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customization_GetResellerPortalCustomizationsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customization_GetResellerUsersUsingCustomizationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customization_GetWebLogoUrlOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customization_LoadCustomizationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customization_SetDefaultOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customization_UpdateCustomerCustomizationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customization_UpdateLocationCustomizationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customization_UpdateResellerCustomizationAvailabilityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BackupSet_DeleteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BackupSet_Delete1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BackupSet_FilesOlderThanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BackupSet_FilesOlderThanTotalOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BackupSet_GetFileSizeByFileNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BackupSet_LoadLastBackupStatusForUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BackupSet_LoadVersionByBackupSetIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BackupSet_LoadFilesByVersionIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BackupSet_LoadBlocksForFileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BackupSet_GetBlockDataOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_SystemTimeToDateTimeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_DoesItemExistOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_AddTransactionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_GetAccountNumberOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_LoadUsersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_ReturnUserCountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_GetVersionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_GetVersionsForUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_GetUserFieldOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_ReturnUserFieldOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_ChangeAuthenticationInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_ChangePasswordOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_LoadUserSearchOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_DeleteUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_DeleteUserFilesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Global_Get_User_StatsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Healing_ResetCustomerBlocksForHealingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Healing_ResetClientBlocksForHealingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Account_GetAccountAndBillingScaleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Account_GetAccountByLoginOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Account_GetAccountCustomizationByLoginOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Account_GetAccountsByTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Account_GetAccountWithUsedQuotaStatsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EmailReportTemplate_AddOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EmailReportTemplate_DeleteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EmailReportTemplate_GetAccountsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EmailReportTemplate_GetAllOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EmailReportTemplate_GetOneOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EmailReportTemplate_UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EmailReportTemplate_UpdateUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Profile_UpdateProfileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Profile_Get_Modify_ProfileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customer_AddCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customer_AddCustomer1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customer_ReturnTotalQuotaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customer_ChangeVARSalesPersonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customer_DeleteCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customer_Get_Modify_CustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customer_GetCustomersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customer_GetCustomers2OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customer_UpdateCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customer_UpdateCustomer1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Customer_UpdateQuotaRestrictionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_GetFilesFilterBySizeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_LoadProfilesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_AddUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_AddUser1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_LoadExecutiveClientOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_LoadFilterSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_LoadParentInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_LoadUsersForCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_LoadUsersForLocationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_LoadUsersAllowedToBackupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_UpdateFilterSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_UpdateUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_UpdateUser1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_UpdateUser_Email_Status_PasswordOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_UpdateUser_Locked_UnlockedOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_UpdateUser_Show_Password_Account_InformationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_Get_Modify_UserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_GetBackupStatsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VAR_AddVAROperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VAR_CheckStorageMethodOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VAR_DeleteSalesPeopleForVAROperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VAR_GetSalesPeopleAllocatedQuotaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VAR_UpdateVAROperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VAR_LoadAllVarsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VAR_LoadCustomizationsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VAR_LoadIndividualVarReferrerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VAR_LoadUsersAssociatedWithVAROperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VAR_ReturnQuotaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VAR_ReturnVarInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SalesPerson_LoadAllSalesPeopleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SalesPerson_LoadASalesPersonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SalesPerson_LoadAllSalesPersonsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SalesPeople_AddSalesPersonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SalesPeople_UpdateSalesPersonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Referrer_LoadAllReferrerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Referrer_RemoveReferrerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_DeleteBillingScaleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_LoadAllBillingScalesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_LoadBillingScalesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_LoadAccountsAssociatedWithBillingScaleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_LoadBillingScalesGridOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_LoadBillingScaleDetailsForVersionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_LoadBillingScalesQuotaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_LoadBillingScalesForNewVersionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_LoadBillingScaleAvailabilityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_LoadCustomersUsingBillingScaleForVAROperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_LoadVARBillingScaleAvailabilityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_UpdateAccountBillingScaleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_UpdateBillingScaleAvailabilityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_GetBillingVersionByEffectiveDateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_GetBillingVersionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Billing_GetCustomerOperationCompleted;
+        
+        private bool useDefaultCredentialsSetExplicitly;
+
+        public event Customization_UpdateResellerPortalCustomizationCompletedEventHandler Customization_UpdateResellerPortalCustomizationCompleted;
+
+        public event Customization_UpdateUserCustomizationCompletedEventHandler Customization_UpdateUserCustomizationCompleted;
+
+        public event Security_LoginCompletedEventHandler Security_LoginCompleted;
+
+        public event Reports_LoadInvoicesCompletedEventHandler Reports_LoadInvoicesCompleted;
+
+        public event Reports_GetAccountCustomizationsCompletedEventHandler Reports_GetAccountCustomizationsCompleted;
+
+        public event Reports_GetAccountUsagesCompletedEventHandler Reports_GetAccountUsagesCompleted;
+
+        public event Reports_GetBackupStatusesCompletedEventHandler Reports_GetBackupStatusesCompleted;
+
+        public event Reports_GetLockedAccountsCompletedEventHandler Reports_GetLockedAccountsCompleted;
+
+        public event Reports_GetServerUsagesCompletedEventHandler Reports_GetServerUsagesCompleted;
+
+        public event Reports_GetWebOperatorReportCompletedEventHandler Reports_GetWebOperatorReportCompleted;
+
+        public event Reports_GetWebOperatorReportsCompletedEventHandler Reports_GetWebOperatorReportsCompleted;
+
+        public event Replication_LoadReplicatedBackupSetsCompletedEventHandler Replication_LoadReplicatedBackupSetsCompleted;
+
+        public event Replication_LoadReplicatedVersionsCompletedEventHandler Replication_LoadReplicatedVersionsCompleted;
+
+        public event Schedule_AddScheduleCompletedEventHandler Schedule_AddScheduleCompleted;
+
+        public event Schedule_DeleteScheduleCompletedEventHandler Schedule_DeleteScheduleCompleted;
+
+        public event Schedule_Get_All_SchedulesCompletedEventHandler Schedule_Get_All_SchedulesCompleted;
+
+        public event Schedule_GetScheduleCompletedEventHandler Schedule_GetScheduleCompleted;
+
+        public event Schedule_GetScheduleByNameCompletedEventHandler Schedule_GetScheduleByNameCompleted;
+
+        public event Schedule_UpdateScheduleCompletedEventHandler Schedule_UpdateScheduleCompleted;
+
+        public event Events_GetEventsCompletedEventHandler Events_GetEventsCompleted;
+
+        public event Events_GetAccountsCompletedEventHandler Events_GetAccountsCompleted;
+
+        public event Events_GetEventCompletedEventHandler Events_GetEventCompleted;
+
+        public event Events_UpdateCompletedEventHandler Events_UpdateCompleted;
+
+        public event Events_UpdateUserCompletedEventHandler Events_UpdateUserCompleted;
+
+        public event BackupSets_LoadBackupSetsCompletedEventHandler BackupSets_LoadBackupSetsCompleted;
+
+        public event BackupSets_LoadValidVersionsForBackupSetCompletedEventHandler BackupSets_LoadValidVersionsForBackupSetCompleted;
+
+        public event Heartbeat_GetAccountCommandsCompletedEventHandler Heartbeat_GetAccountCommandsCompleted;
+
+        public event Billing_GetBillingSummaryCompletedEventHandler Billing_GetBillingSummaryCompleted;
+
+        public event Billing_GetCustomersUsageCompletedEventHandler Billing_GetCustomersUsageCompleted;
+
+        public event Billing_GetSalesSummaryCompletedEventHandler Billing_GetSalesSummaryCompleted;
+
+        public event Billing_ReturnFieldCompletedEventHandler Billing_ReturnFieldCompleted;
+
+        public event Billing_AddBillingScaleCompletedEventHandler Billing_AddBillingScaleCompleted;
+
+        public event Billing_AddBillingScaleDetailsCompletedEventHandler Billing_AddBillingScaleDetailsCompleted;
+
+        public event Billing_AddBillingScaleVersionCompletedEventHandler Billing_AddBillingScaleVersionCompleted;
+
+        public event Billing_ReturnScaleVersionInfoCompletedEventHandler Billing_ReturnScaleVersionInfoCompleted;
+
+        public event Billing_ReturnScaleDetailInfoCompletedEventHandler Billing_ReturnScaleDetailInfoCompleted;
+
+        public event Billing_GetBillingScaleExistsCompletedEventHandler Billing_GetBillingScaleExistsCompleted;
+
+        public event Billing_GetBillingLocationsCompletedEventHandler Billing_GetBillingLocationsCompleted;
+
+        public event Billing_GetBillingUserCompletedEventHandler Billing_GetBillingUserCompleted;
+
+        public event Billing_GetBillingUnlimitedUserCompletedEventHandler Billing_GetBillingUnlimitedUserCompleted;
+
+        public event Billing_GetBillingScaleCompletedEventHandler Billing_GetBillingScaleCompleted;
+
+        public event Billing_UpdateBillingScaleCompletedEventHandler Billing_UpdateBillingScaleCompleted;
+
+        public event Letters_AddLetterCompletedEventHandler Letters_AddLetterCompleted;
+
+        public event Letters_ModifyLetterCompletedEventHandler Letters_ModifyLetterCompleted;
+
+        public event Letters_DeleteLetterCompletedEventHandler Letters_DeleteLetterCompleted;
+
+        public event Letters_LoadLettersCompletedEventHandler Letters_LoadLettersCompleted;
+
+        public event Letters_LoadSpecificLettersCompletedEventHandler Letters_LoadSpecificLettersCompleted;
+
+        public event Letters_LoadLetterCompletedEventHandler Letters_LoadLetterCompleted;
+
+        public event Letters_UpdateDefaultSystemLetterCompletedEventHandler Letters_UpdateDefaultSystemLetterCompleted;
+
+        public event Letters_LoadDefaultSystemLetterCompletedEventHandler Letters_LoadDefaultSystemLetterCompleted;
+
+        public event Settings_loadGeneralSettingsCompletedEventHandler Settings_loadGeneralSettingsCompleted;
+
+        public event Settings_LoadPrimaryServerCompletedEventHandler Settings_LoadPrimaryServerCompleted;
+
+        public event Settings_NotificationSettingsCompletedEventHandler Settings_NotificationSettingsCompleted;
+
+        public event Settings_GeneralSettingsCompletedEventHandler Settings_GeneralSettingsCompleted;
+
+        public event Settings_loadEmailConfigCompletedEventHandler Settings_loadEmailConfigCompleted;
+
+        public event Settings_loadResellerEmailConfigCompletedEventHandler Settings_loadResellerEmailConfigCompleted;
+
+        public event Settings_InsertEmailSettingsCompletedEventHandler Settings_InsertEmailSettingsCompleted;
+
+        public event Settings_UpdateEmailSettingsCompletedEventHandler Settings_UpdateEmailSettingsCompleted;
+
+        public event Settings_UpdatePrimaryServerCompletedEventHandler Settings_UpdatePrimaryServerCompleted;
+
+        public event Settings_UpdateResellerEmailSettingsCompletedEventHandler Settings_UpdateResellerEmailSettingsCompleted;
+
+        public event Email_EmailLetterCompletedEventHandler Email_EmailLetterCompleted;
+
+        public event Email_EmailUserCompletedEventHandler Email_EmailUserCompleted;
+
+        public event Email_SendLetterToUserCompletedEventHandler Email_SendLetterToUserCompleted;
+
+        public event Email_SendLetterToEmailAddressCompletedEventHandler Email_SendLetterToEmailAddressCompleted;
+
+        public event Server_RunningServersCompletedEventHandler Server_RunningServersCompleted;
+
+        public event Server_ReturnLicenceCompletedEventHandler Server_ReturnLicenceCompleted;
+
+        public event Server_CheckRegisteredServerCompletedEventHandler Server_CheckRegisteredServerCompleted;
+
+        public event Server_LoadConnectedUsersCompletedEventHandler Server_LoadConnectedUsersCompleted;
+
+        public event Server_LoadAllConnectedUsersCompletedEventHandler Server_LoadAllConnectedUsersCompleted;
+
+        public event Server_AddForceUpdatesCompletedEventHandler Server_AddForceUpdatesCompleted;
+
+        public event Server_AddRegisteredServerCompletedEventHandler Server_AddRegisteredServerCompleted;
+
+        public event Server_AddArchiveServerCompletedEventHandler Server_AddArchiveServerCompleted;
+
+        public event Server_AddClientSideRepServerCompletedEventHandler Server_AddClientSideRepServerCompleted;
+
+        public event Server_AddServerSideRepServerCompletedEventHandler Server_AddServerSideRepServerCompleted;
+
+        public event Server_DeleteAddedServerCompletedEventHandler Server_DeleteAddedServerCompleted;
+
+        public event Server_GetAddedServersCompletedEventHandler Server_GetAddedServersCompleted;
+
+        public event Server_LoadArchiveServerCompletedEventHandler Server_LoadArchiveServerCompleted;
+
+        public event Server_LoadReplicationServerCompletedEventHandler Server_LoadReplicationServerCompleted;
+
+        public event Server_GetSQLServerVersionCompletedEventHandler Server_GetSQLServerVersionCompleted;
+
+        public event Profiling_LoadProfilingJobsCompletedEventHandler Profiling_LoadProfilingJobsCompleted;
+
+        public event Profiling_LoadValidateHealingDetailsCompletedEventHandler Profiling_LoadValidateHealingDetailsCompleted;
+
+        public event Profiling_LoadHealingDetailsCompletedEventHandler Profiling_LoadHealingDetailsCompleted;
+
+        public event Profiling_LoadHealingFilesCompletedEventHandler Profiling_LoadHealingFilesCompleted;
+
+        public event Logs_LoadBackupJobLogsCompletedEventHandler Logs_LoadBackupJobLogsCompleted;
+
+        public event Logs_LoadEventsForVersionCompletedEventHandler Logs_LoadEventsForVersionCompleted;
+
+        public event Logs_LoadLogEventTypesCompletedEventHandler Logs_LoadLogEventTypesCompleted;
+
+        public event Logs_LoadModulesCompletedEventHandler Logs_LoadModulesCompleted;
+
+        public event Logs_LoadTransactionLogEventsCompletedEventHandler Logs_LoadTransactionLogEventsCompleted;
+
+        public event Logs_LoadVersionsForBackupJobCompletedEventHandler Logs_LoadVersionsForBackupJobCompleted;
+
+        public event Logs_LoadBackupDetailsCompletedEventHandler Logs_LoadBackupDetailsCompleted;
+
+        public event Logs_LoadAllBackupUsersCompletedEventHandler Logs_LoadAllBackupUsersCompleted;
+
+        public event Logs_LoadAuditLogsCompletedEventHandler Logs_LoadAuditLogsCompleted;
+
+        public event Logs_AllSystemLogsCompletedEventHandler Logs_AllSystemLogsCompleted;
+
+        public event Logs_ReplicationLogsCompletedEventHandler Logs_ReplicationLogsCompleted;
+
+        public event Logs_ReplicationDetailsCompletedEventHandler Logs_ReplicationDetailsCompleted;
+
+        public event Logs_SystemLogsCompletedEventHandler Logs_SystemLogsCompleted;
+
+        public event Logs_SystemLogsDetailsCompletedEventHandler Logs_SystemLogsDetailsCompleted;
+
+        public event Commission_AddCommissionCompletedEventHandler Commission_AddCommissionCompleted;
+
+        public event Commission_DeleteCommissionCompletedEventHandler Commission_DeleteCommissionCompleted;
+
+        public event Commission_AddCommissionVersionCompletedEventHandler Commission_AddCommissionVersionCompleted;
+
+        public event Commission_LoadComissionsCompletedEventHandler Commission_LoadComissionsCompleted;
+
+        public event Commission_LoadComissionVersionsCompletedEventHandler Commission_LoadComissionVersionsCompleted;
+
+        public event Menu_LoadMenuCompletedEventHandler Menu_LoadMenuCompleted;
+
+        public event Notification_AddTemplateCompletedEventHandler Notification_AddTemplateCompleted;
+
+        public event Notification_DeleteTemplateCompletedEventHandler Notification_DeleteTemplateCompleted;
+
+        public event Notification_LoadTemplateCompletedEventHandler Notification_LoadTemplateCompleted;
+
+        public event Notification_LoadTemplatesCompletedEventHandler Notification_LoadTemplatesCompleted;
+
+        public event Notification_LoadTemplateUsersCompletedEventHandler Notification_LoadTemplateUsersCompleted;
+
+        public event Notification_LoadTemplateValuesCompletedEventHandler Notification_LoadTemplateValuesCompleted;
+
+        public event Notification_LoadTypesCompletedEventHandler Notification_LoadTypesCompleted;
+
+        public event Notification_UpdateTemplateCompletedEventHandler Notification_UpdateTemplateCompleted;
+
+        public event Stats_WelcomeScreenCompletedEventHandler Stats_WelcomeScreenCompleted;
+
+        public event Stats_LoadBackupSetsCompletedEventHandler Stats_LoadBackupSetsCompleted;
+
+        public event Stats_LoadUserBackupSetsCompletedEventHandler Stats_LoadUserBackupSetsCompleted;
+
+        public event StatusCode_LoadStatusCodesCompletedEventHandler StatusCode_LoadStatusCodesCompleted;
+
+        public event SystemUser_AddSystemUserCompletedEventHandler SystemUser_AddSystemUserCompleted;
+
+        public event SystemUser_LoadSystemUserCompletedEventHandler SystemUser_LoadSystemUserCompleted;
+
+        public event SystemUser_LoadSystemUsersCompletedEventHandler SystemUser_LoadSystemUsersCompleted;
+
+        public event SystemUser_UpdateSystemUserCompletedEventHandler SystemUser_UpdateSystemUserCompleted;
+
+        public event Location_AddLocationCompletedEventHandler Location_AddLocationCompleted;
+
+        public event Location_AddISPLocationCompletedEventHandler Location_AddISPLocationCompleted;
+
+        public event Location_DeleteLocationCompletedEventHandler Location_DeleteLocationCompleted;
+
+        public event Location_Get_Modify_LocationCompletedEventHandler Location_Get_Modify_LocationCompleted;
+
+        public event Location_LoadLocationsForCustomerCompletedEventHandler Location_LoadLocationsForCustomerCompleted;
+
+        public event Location_ReturnTotalQuotaCompletedEventHandler Location_ReturnTotalQuotaCompleted;
+
+        public event Location_UpdateISPLocationCompletedEventHandler Location_UpdateISPLocationCompleted;
+
+        public event Location_UpdateLocationCompletedEventHandler Location_UpdateLocationCompleted;
+
+        public event Location_UpdateQuotaRestrictionCompletedEventHandler Location_UpdateQuotaRestrictionCompleted;
+
+        public event Customization_GetDefaultCustomizationForUserCompletedEventHandler Customization_GetDefaultCustomizationForUserCompleted;
+
+        public event Customization_AddResellerPortalCustomizationCompletedEventHandler Customization_AddResellerPortalCustomizationCompleted;
+
+        public event Customization_DeleteResellerPortalCustomizationCompletedEventHandler Customization_DeleteResellerPortalCustomizationCompleted;
+
+        public event Customization_GetCustomizationCompletedEventHandler Customization_GetCustomizationCompleted;
+
+        public event Customization_GetResellerCustomizationAvailabilityCompletedEventHandler Customization_GetResellerCustomizationAvailabilityCompleted;
+
+        public event Customization_GetResellerPortalCustomizationCompletedEventHandler Customization_GetResellerPortalCustomizationCompleted;
+
+        public event Customization_GetResellerPortalCustomizationsCompletedEventHandler Customization_GetResellerPortalCustomizationsCompleted;
+
+        public event Customization_GetResellerUsersUsingCustomizationCompletedEventHandler Customization_GetResellerUsersUsingCustomizationCompleted;
+
+        public event Customization_GetWebLogoUrlCompletedEventHandler Customization_GetWebLogoUrlCompleted;
+
+        public event Customization_LoadCustomizationCompletedEventHandler Customization_LoadCustomizationCompleted;
+
+        public event Customization_SetDefaultCompletedEventHandler Customization_SetDefaultCompleted;
+
+        public event Customization_UpdateCustomerCustomizationCompletedEventHandler Customization_UpdateCustomerCustomizationCompleted;
+
+        public event Customization_UpdateLocationCustomizationCompletedEventHandler Customization_UpdateLocationCustomizationCompleted;
+
+        public event Customization_UpdateResellerCustomizationAvailabilityCompletedEventHandler Customization_UpdateResellerCustomizationAvailabilityCompleted;
+
+        public event BackupSet_DeleteCompletedEventHandler BackupSet_DeleteCompleted;
+
+        public event BackupSet_Delete1CompletedEventHandler BackupSet_Delete1Completed;
+
+        public event BackupSet_FilesOlderThanCompletedEventHandler BackupSet_FilesOlderThanCompleted;
+
+        public event BackupSet_FilesOlderThanTotalCompletedEventHandler BackupSet_FilesOlderThanTotalCompleted;
+
+        public event BackupSet_GetFileSizeByFileNameCompletedEventHandler BackupSet_GetFileSizeByFileNameCompleted;
+
+        public event BackupSet_LoadLastBackupStatusForUserCompletedEventHandler BackupSet_LoadLastBackupStatusForUserCompleted;
+
+        public event BackupSet_LoadVersionByBackupSetIdCompletedEventHandler BackupSet_LoadVersionByBackupSetIdCompleted;
+
+        public event BackupSet_LoadFilesByVersionIdCompletedEventHandler BackupSet_LoadFilesByVersionIdCompleted;
+
+        public event BackupSet_LoadBlocksForFileCompletedEventHandler BackupSet_LoadBlocksForFileCompleted;
+
+        public event BackupSet_GetBlockDataCompletedEventHandler BackupSet_GetBlockDataCompleted;
+
+        public event Global_SystemTimeToDateTimeCompletedEventHandler Global_SystemTimeToDateTimeCompleted;
+
+        public event Global_DoesItemExistCompletedEventHandler Global_DoesItemExistCompleted;
+
+        public event Global_AddTransactionCompletedEventHandler Global_AddTransactionCompleted;
+
+        public event Global_GetAccountNumberCompletedEventHandler Global_GetAccountNumberCompleted;
+
+        public event Global_LoadUsersCompletedEventHandler Global_LoadUsersCompleted;
+
+        public event Global_ReturnUserCountCompletedEventHandler Global_ReturnUserCountCompleted;
+
+        public event Global_GetVersionsCompletedEventHandler Global_GetVersionsCompleted;
+
+        public event Global_GetVersionsForUserCompletedEventHandler Global_GetVersionsForUserCompleted;
+
+        public event Global_GetUserFieldCompletedEventHandler Global_GetUserFieldCompleted;
+
+        public event Global_ReturnUserFieldCompletedEventHandler Global_ReturnUserFieldCompleted;
+
+        public event Global_ChangeAuthenticationInfoCompletedEventHandler Global_ChangeAuthenticationInfoCompleted;
+
+        public event Global_ChangePasswordCompletedEventHandler Global_ChangePasswordCompleted;
+
+        public event Global_LoadUserSearchCompletedEventHandler Global_LoadUserSearchCompleted;
+
+        public event Global_DeleteUserCompletedEventHandler Global_DeleteUserCompleted;
+
+        public event Global_DeleteUserFilesCompletedEventHandler Global_DeleteUserFilesCompleted;
+
+        public event Global_Get_User_StatsCompletedEventHandler Global_Get_User_StatsCompleted;
+
+        public event Healing_ResetCustomerBlocksForHealingCompletedEventHandler Healing_ResetCustomerBlocksForHealingCompleted;
+
+        public event Healing_ResetClientBlocksForHealingCompletedEventHandler Healing_ResetClientBlocksForHealingCompleted;
+
+        public event Account_GetAccountAndBillingScaleCompletedEventHandler Account_GetAccountAndBillingScaleCompleted;
+
+        public event Account_GetAccountByLoginCompletedEventHandler Account_GetAccountByLoginCompleted;
+
+        public event Account_GetAccountCustomizationByLoginCompletedEventHandler Account_GetAccountCustomizationByLoginCompleted;
+
+        public event Account_GetAccountsByTypeCompletedEventHandler Account_GetAccountsByTypeCompleted;
+
+        public event Account_GetAccountWithUsedQuotaStatsCompletedEventHandler Account_GetAccountWithUsedQuotaStatsCompleted;
+
+        public event EmailReportTemplate_AddCompletedEventHandler EmailReportTemplate_AddCompleted;
+
+        public event EmailReportTemplate_DeleteCompletedEventHandler EmailReportTemplate_DeleteCompleted;
+
+        public event EmailReportTemplate_GetAccountsCompletedEventHandler EmailReportTemplate_GetAccountsCompleted;
+
+        public event EmailReportTemplate_GetAllCompletedEventHandler EmailReportTemplate_GetAllCompleted;
+
+        public event EmailReportTemplate_GetOneCompletedEventHandler EmailReportTemplate_GetOneCompleted;
+
+        public event EmailReportTemplate_UpdateCompletedEventHandler EmailReportTemplate_UpdateCompleted;
+
+        public event EmailReportTemplate_UpdateUserCompletedEventHandler EmailReportTemplate_UpdateUserCompleted;
+
+        public event Profile_UpdateProfileCompletedEventHandler Profile_UpdateProfileCompleted;
+
+        public event Profile_Get_Modify_ProfileCompletedEventHandler Profile_Get_Modify_ProfileCompleted;
+
+        public event Customer_AddCustomerCompletedEventHandler Customer_AddCustomerCompleted;
+
+        public event Customer_AddCustomer1CompletedEventHandler Customer_AddCustomer1Completed;
+
+        public event Customer_ReturnTotalQuotaCompletedEventHandler Customer_ReturnTotalQuotaCompleted;
+
+        public event Customer_ChangeVARSalesPersonCompletedEventHandler Customer_ChangeVARSalesPersonCompleted;
+
+        public event Customer_DeleteCustomerCompletedEventHandler Customer_DeleteCustomerCompleted;
+
+        public event Customer_Get_Modify_CustomerCompletedEventHandler Customer_Get_Modify_CustomerCompleted;
+
+        public event Customer_GetCustomersCompletedEventHandler Customer_GetCustomersCompleted;
+
+        public event Customer_GetCustomers2CompletedEventHandler Customer_GetCustomers2Completed;
+
+        public event Customer_UpdateCustomerCompletedEventHandler Customer_UpdateCustomerCompleted;
+
+        public event Customer_UpdateCustomer1CompletedEventHandler Customer_UpdateCustomer1Completed;
+
+        public event Customer_UpdateQuotaRestrictionCompletedEventHandler Customer_UpdateQuotaRestrictionCompleted;
+
+        public event User_GetFilesFilterBySizeCompletedEventHandler User_GetFilesFilterBySizeCompleted;
+
+        public event User_LoadProfilesCompletedEventHandler User_LoadProfilesCompleted;
+
+        public event User_AddUserCompletedEventHandler User_AddUserCompleted;
+
+        public event User_AddUser1CompletedEventHandler User_AddUser1Completed;
+
+        public event User_LoadExecutiveClientCompletedEventHandler User_LoadExecutiveClientCompleted;
+
+        public event User_LoadFilterSettingsCompletedEventHandler User_LoadFilterSettingsCompleted;
+
+        public event User_LoadParentInfoCompletedEventHandler User_LoadParentInfoCompleted;
+
+        public event User_LoadUsersForCustomerCompletedEventHandler User_LoadUsersForCustomerCompleted;
+
+        public event User_LoadUsersForLocationCompletedEventHandler User_LoadUsersForLocationCompleted;
+
+        public event User_LoadUsersAllowedToBackupCompletedEventHandler User_LoadUsersAllowedToBackupCompleted;
+
+        public event User_UpdateFilterSettingsCompletedEventHandler User_UpdateFilterSettingsCompleted;
+
+        public event User_UpdateUserCompletedEventHandler User_UpdateUserCompleted;
+
+        public event User_UpdateUser1CompletedEventHandler User_UpdateUser1Completed;
+
+        public event User_UpdateUser_Email_Status_PasswordCompletedEventHandler User_UpdateUser_Email_Status_PasswordCompleted;
+
+        public event User_UpdateUser_Locked_UnlockedCompletedEventHandler User_UpdateUser_Locked_UnlockedCompleted;
+
+        public event User_UpdateUser_Show_Password_Account_InformationCompletedEventHandler User_UpdateUser_Show_Password_Account_InformationCompleted;
+
+        public event User_Get_Modify_UserCompletedEventHandler User_Get_Modify_UserCompleted;
+
+        public event User_GetBackupStatsCompletedEventHandler User_GetBackupStatsCompleted;
+
+        public event VAR_AddVARCompletedEventHandler VAR_AddVARCompleted;
+
+        public event VAR_CheckStorageMethodCompletedEventHandler VAR_CheckStorageMethodCompleted;
+
+        public event VAR_DeleteSalesPeopleForVARCompletedEventHandler VAR_DeleteSalesPeopleForVARCompleted;
+
+        public event VAR_GetSalesPeopleAllocatedQuotaCompletedEventHandler VAR_GetSalesPeopleAllocatedQuotaCompleted;
+
+        public event VAR_UpdateVARCompletedEventHandler VAR_UpdateVARCompleted;
+
+        public event VAR_LoadAllVarsCompletedEventHandler VAR_LoadAllVarsCompleted;
+
+        public event VAR_LoadCustomizationsCompletedEventHandler VAR_LoadCustomizationsCompleted;
+
+        public event VAR_LoadIndividualVarReferrerCompletedEventHandler VAR_LoadIndividualVarReferrerCompleted;
+
+        public event VAR_LoadUsersAssociatedWithVARCompletedEventHandler VAR_LoadUsersAssociatedWithVARCompleted;
+
+        public event VAR_ReturnQuotaCompletedEventHandler VAR_ReturnQuotaCompleted;
+
+        public event VAR_ReturnVarInfoCompletedEventHandler VAR_ReturnVarInfoCompleted;
+
+        public event SalesPerson_LoadAllSalesPeopleCompletedEventHandler SalesPerson_LoadAllSalesPeopleCompleted;
+
+        public event SalesPerson_LoadASalesPersonCompletedEventHandler SalesPerson_LoadASalesPersonCompleted;
+
+        public event SalesPerson_LoadAllSalesPersonsCompletedEventHandler SalesPerson_LoadAllSalesPersonsCompleted;
+
+        public event SalesPeople_AddSalesPersonCompletedEventHandler SalesPeople_AddSalesPersonCompleted;
+
+        public event SalesPeople_UpdateSalesPersonCompletedEventHandler SalesPeople_UpdateSalesPersonCompleted;
+
+        public event Referrer_LoadAllReferrerCompletedEventHandler Referrer_LoadAllReferrerCompleted;
+
+        public event Referrer_RemoveReferrerCompletedEventHandler Referrer_RemoveReferrerCompleted;
+
+        public event Billing_DeleteBillingScaleCompletedEventHandler Billing_DeleteBillingScaleCompleted;
+
+        public event Billing_LoadAllBillingScalesCompletedEventHandler Billing_LoadAllBillingScalesCompleted;
+
+        public event Billing_LoadBillingScalesCompletedEventHandler Billing_LoadBillingScalesCompleted;
+
+        public event Billing_LoadAccountsAssociatedWithBillingScaleCompletedEventHandler Billing_LoadAccountsAssociatedWithBillingScaleCompleted;
+
+        public event Billing_LoadBillingScalesGridCompletedEventHandler Billing_LoadBillingScalesGridCompleted;
+
+        public event Billing_LoadBillingScaleDetailsForVersionCompletedEventHandler Billing_LoadBillingScaleDetailsForVersionCompleted;
+
+        public event Billing_LoadBillingScalesQuotaCompletedEventHandler Billing_LoadBillingScalesQuotaCompleted;
+
+        public event Billing_LoadBillingScalesForNewVersionCompletedEventHandler Billing_LoadBillingScalesForNewVersionCompleted;
+
+        public event Billing_LoadBillingScaleAvailabilityCompletedEventHandler Billing_LoadBillingScaleAvailabilityCompleted;
+
+        public event Billing_LoadCustomersUsingBillingScaleForVARCompletedEventHandler Billing_LoadCustomersUsingBillingScaleForVARCompleted;
+
+        public event Billing_LoadVARBillingScaleAvailabilityCompletedEventHandler Billing_LoadVARBillingScaleAvailabilityCompleted;
+
+        public event Billing_UpdateAccountBillingScaleCompletedEventHandler Billing_UpdateAccountBillingScaleCompleted;
+
+        public event Billing_UpdateBillingScaleAvailabilityCompletedEventHandler Billing_UpdateBillingScaleAvailabilityCompleted;
+
+        public event Billing_GetBillingVersionByEffectiveDateCompletedEventHandler Billing_GetBillingVersionByEffectiveDateCompleted;
+
+        public event Billing_GetBillingVersionsCompletedEventHandler Billing_GetBillingVersionsCompleted;
+
+        public event Billing_GetCustomerCompletedEventHandler Billing_GetCustomerCompleted;
+    }
+}
+
+#pragma warning restore 1591
