@@ -512,6 +512,41 @@ namespace AllaRel.WebAPI {
         
         private bool useDefaultCredentialsSetExplicitly;
 
+        public WebAPI() {
+            this.Url = global::AllaRel.Properties.Settings.Default.AllaRel_WebAPI_WebAPI;
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        public new string Url {
+            get {
+                return base.Url;
+            }
+            set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
+            }
+        }
+        
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
+            }
+            set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
         public event Customization_UpdateResellerPortalCustomizationCompletedEventHandler Customization_UpdateResellerPortalCustomizationCompleted;
 
         public event Customization_UpdateUserCustomizationCompletedEventHandler Customization_UpdateUserCustomizationCompleted;
@@ -788,6 +823,12 @@ namespace AllaRel.WebAPI {
 
         public event Customization_LoadCustomizationCompletedEventHandler Customization_LoadCustomizationCompleted;
 
+        /// <summary>
+        /// Each event here follows the event-based asynchronous pattern: it is raised when the
+        /// matching asynchronous call completes, and the handler reads the result, error or
+        /// cancellation from its event arguments. A handler only sees calls started after it was
+        /// attached.
+        /// </summary>
         public event Customization_SetDefaultCompletedEventHandler Customization_SetDefaultCompleted;
 
         public event Customization_UpdateCustomerCustomizationCompletedEventHandler Customization_UpdateCustomerCustomizationCompleted;
@@ -796,6 +837,11 @@ namespace AllaRel.WebAPI {
 
         public event Customization_UpdateResellerCustomizationAvailabilityCompletedEventHandler Customization_UpdateResellerCustomizationAvailabilityCompleted;
 
+        /// <summary>
+        /// The suffixed events (Delete1, AddCustomer1, AddUser1, UpdateCustomer1, UpdateUser1)
+        /// belong to a separate operation from the unsuffixed one of the same name, so a handler on
+        /// one does not fire for calls to the other.
+        /// </summary>
         public event BackupSet_DeleteCompletedEventHandler BackupSet_DeleteCompleted;
 
         public event BackupSet_Delete1CompletedEventHandler BackupSet_Delete1Completed;
@@ -814,6 +860,10 @@ namespace AllaRel.WebAPI {
 
         public event BackupSet_LoadBlocksForFileCompletedEventHandler BackupSet_LoadBlocksForFileCompleted;
 
+        /// <summary>
+        /// Block data returned through this event can be large. It is held in the event arguments
+        /// until the handler returns, so handlers should copy or stream it out promptly.
+        /// </summary>
         public event BackupSet_GetBlockDataCompletedEventHandler BackupSet_GetBlockDataCompleted;
 
         public event Global_SystemTimeToDateTimeCompletedEventHandler Global_SystemTimeToDateTimeCompleted;
@@ -836,18 +886,31 @@ namespace AllaRel.WebAPI {
 
         public event Global_ReturnUserFieldCompletedEventHandler Global_ReturnUserFieldCompleted;
 
+        /// <summary>
+        /// Handlers for authentication and password changes should check the error in the event
+        /// arguments before treating the change as applied, because a failed call still raises this
+        /// event.
+        /// </summary>
         public event Global_ChangeAuthenticationInfoCompletedEventHandler Global_ChangeAuthenticationInfoCompleted;
 
         public event Global_ChangePasswordCompletedEventHandler Global_ChangePasswordCompleted;
 
         public event Global_LoadUserSearchCompletedEventHandler Global_LoadUserSearchCompleted;
 
+        /// <summary>
+        /// User deletion and file deletion are separate operations with separate completion events.
+        /// A handler on one will not observe completion of the other.
+        /// </summary>
         public event Global_DeleteUserCompletedEventHandler Global_DeleteUserCompleted;
 
         public event Global_DeleteUserFilesCompletedEventHandler Global_DeleteUserFilesCompleted;
 
         public event Global_Get_User_StatsCompletedEventHandler Global_Get_User_StatsCompleted;
 
+        /// <summary>
+        /// Customer-wide and client-wide block resets each complete through their own event, so
+        /// code that waits for a reset must listen to the one matching the call it started.
+        /// </summary>
         public event Healing_ResetCustomerBlocksForHealingCompletedEventHandler Healing_ResetCustomerBlocksForHealingCompleted;
 
         public event Healing_ResetClientBlocksForHealingCompletedEventHandler Healing_ResetClientBlocksForHealingCompleted;
@@ -894,6 +957,10 @@ namespace AllaRel.WebAPI {
 
         public event Customer_GetCustomersCompletedEventHandler Customer_GetCustomersCompleted;
 
+        /// <summary>
+        /// GetCustomers and GetCustomers2 complete through different events, and their results must
+        /// not be assumed to have the same shape.
+        /// </summary>
         public event Customer_GetCustomers2CompletedEventHandler Customer_GetCustomers2Completed;
 
         public event Customer_UpdateCustomerCompletedEventHandler Customer_UpdateCustomerCompleted;
@@ -926,6 +993,10 @@ namespace AllaRel.WebAPI {
 
         public event User_UpdateUserCompletedEventHandler User_UpdateUserCompleted;
 
+        /// <summary>
+        /// Adding or removing a handler while a call is in flight only affects whether that handler
+        /// is invoked when the call completes. It does not cancel the call.
+        /// </summary>
         public event User_UpdateUser1CompletedEventHandler User_UpdateUser1Completed;
 
         public event User_UpdateUser_Email_Status_PasswordCompletedEventHandler User_UpdateUser_Email_Status_PasswordCompleted;
@@ -1005,6 +1076,53 @@ namespace AllaRel.WebAPI {
         public event Billing_GetBillingVersionsCompletedEventHandler Billing_GetBillingVersionsCompleted;
 
         public event Billing_GetCustomerCompletedEventHandler Billing_GetCustomerCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Heartbeat_GetAccountCommands", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int Heartbeat_GetAccountCommands(string username, string password, string machineName, out string xmlResult) {
+            object[] results = this.Invoke("Heartbeat_GetAccountCommands", new object[] {
+                        username,
+                        password,
+                        machineName});
+            xmlResult = ((string)(results[1]));
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void Heartbeat_GetAccountCommandsAsync(string username, string password, string machineName) {
+            this.Heartbeat_GetAccountCommandsAsync(username, password, machineName, null);
+        }
+        
+        /// <remarks/>
+        public void Heartbeat_GetAccountCommandsAsync(string username, string password, string machineName, object userState) {
+            if ((this.Heartbeat_GetAccountCommandsOperationCompleted == null)) {
+                this.Heartbeat_GetAccountCommandsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnHeartbeat_GetAccountCommandsOperationCompleted);
+            }
+            this.InvokeAsync("Heartbeat_GetAccountCommands", new object[] {
+                        username,
+                        password,
+                        machineName}, this.Heartbeat_GetAccountCommandsOperationCompleted, userState);
+        }
+        
+        private void OnHeartbeat_GetAccountCommandsOperationCompleted(object arg) {
+            if ((this.Heartbeat_GetAccountCommandsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Heartbeat_GetAccountCommandsCompleted(this, new Heartbeat_GetAccountCommandsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
 
