@@ -38,8 +38,8 @@ namespace BackupHeartbeat.Tests
             Assert.Equal(ServiceAccount.LocalSystem, installer.Installers.OfType<ServiceProcessInstaller>().Single().Account);
 
             // installutil takes an argument that starts with '/' for an option: give it the bare file name
-            ProcessStartInfo installutil = new ProcessStartInfo("mono", "/usr/lib/mono/4.5/installutil.exe " + System.IO.Path.GetFileName(exe.Location));
-            installutil.WorkingDirectory = System.IO.Path.GetDirectoryName(exe.Location);
+            ProcessStartInfo installutil = new ProcessStartInfo("mono", "/usr/lib/mono/4.5/installutil.exe BackupHeartbeat.exe");
+            installutil.WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory;
             installutil.UseShellExecute = false;
             installutil.RedirectStandardOutput = true;
             using (Process run = Process.Start(installutil))
