@@ -15,12 +15,13 @@ namespace BackupHeartbeat.Tests
         static readonly string[] Names = { "DataPath", "LogPath", "UpdateFromVersion" };
         readonly object[] saved = new object[Names.Length];
 
+        readonly string root;
         public readonly string DataPath;
         public readonly string LogPath;
 
         public TestRegistry()
         {
-            string root = Path.Combine(Path.GetTempPath(), "hb-test-" + Guid.NewGuid().ToString("N"));
+            root = Path.Combine(Path.GetTempPath(), "hb-test-" + Guid.NewGuid().ToString("N"));
             DataPath = Directory.CreateDirectory(Path.Combine(root, "data")).FullName;
             LogPath = Directory.CreateDirectory(Path.Combine(root, "logs")).FullName;
             using (RegistryKey key = Registry.LocalMachine.CreateSubKey(KeyName))
@@ -63,6 +64,7 @@ namespace BackupHeartbeat.Tests
                         key.DeleteValue(Names[i], false);
                 }
             }
+            Directory.Delete(root, true);
         }
     }
 }

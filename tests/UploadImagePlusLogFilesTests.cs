@@ -1,5 +1,7 @@
+using System;
+using System.Diagnostics;
 using System.IO;
-using AllaRel;
+using System.Threading;
 using Xunit;
 
 namespace BackupHeartbeat.Tests
@@ -14,6 +16,21 @@ namespace BackupHeartbeat.Tests
             return new[] { Path.Combine(folder, "first.log"), Path.Combine(folder, "second.log") };
         }
 
+        // Starts the built service with mono-service, as the README does, until done() holds.
+        static void RunService(Func<bool> done)
+        {
+            ProcessStartInfo start = new ProcessStartInfo("mono-service", "--no-daemon -l:" + Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".lock") + " BackupHeartbeat.exe");
+            start.WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            start.UseShellExecute = false;
+            using (Process service = Process.Start(start))
+            {
+                for (int i = 0; i < 100 && !done(); i++)
+                    Thread.Sleep(200);
+                service.Kill();
+                service.WaitForExit();
+            }
+        }
+
         [Fact]
         public void AtStartLogFilesReachTheLogFileServerAndAreDeleted()
         {
@@ -22,11 +39,8 @@ namespace BackupHeartbeat.Tests
                 string uploads = Path.Combine(registry.DataPath, "uploads");
                 string[] logs = PutLogFiles(registry);
                 using (new StubServer("LogFileServer.exe", 8731, uploads))
-                {
-                    Service1 service = new Service1();
-                    ServiceTests.Call(service, "OnStart", new object[] { new string[0] });
-                    ServiceTests.Call(service, "OnStop");
-                }
+                    RunService(() => !File.Exists(logs[0]) && !File.Exists(logs[1]));
+                Assert.True(File.Exists(Path.Combine(uploads, "first.log")), registry.Log);
                 Assert.Equal("first log", File.ReadAllText(Path.Combine(uploads, "first.log")));
                 Assert.Equal("second log", File.ReadAllText(Path.Combine(uploads, "second.log")));
                 Assert.False(File.Exists(logs[0]));
@@ -40,9 +54,7 @@ namespace BackupHeartbeat.Tests
             using (TestRegistry registry = new TestRegistry())
             {
                 string[] logs = PutLogFiles(registry);
-                Service1 service = new Service1();
-                ServiceTests.Call(service, "OnStart", new object[] { new string[0] });
-                ServiceTests.Call(service, "OnStop");
+                RunService(() => registry.Log.Contains("second.log"));
 
                 Assert.True(File.Exists(logs[0]));
                 Assert.True(File.Exists(logs[1]));
