@@ -21,18 +21,18 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// Runs when the asynchronous call finishes. If `ha` is null, nothing is raised and the
+        /// Runs when the asynchronous call finishes. If User_LoadUsersForLocationCompleted is null, nothing is raised and the
         /// outcome, including any error, is dropped.
         /// </summary>
         private void OnUser_LoadUsersForLocationOperationCompleted(object arg) {
-            if ((this.ha != null)) {
+            if ((this.User_LoadUsersForLocationCompleted != null)) {
                 // The base class always passes an `InvokeCompletedEventArgs` here, so this cast is
                 // expected to succeed.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, error, cancellation flag and caller state are passed on unchanged.
                 // Reading `Results` on the new args when `Error` is set or the call was cancelled
                 // is expected to throw rather than return partial data.
-                this.ha(this, new User_LoadUsersForLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_LoadUsersForLocationCompleted(this, new User_LoadUsersForLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -86,10 +86,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnUser_LoadUsersAllowedToBackupOperationCompleted(object arg) {
-            // When `hb` is null, the completion is discarded, including any error from the call.
-            if ((this.hb != null)) {
+            // When User_LoadUsersAllowedToBackupCompleted is null, the completion is discarded, including any error from the call.
+            if ((this.User_LoadUsersAllowedToBackupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hb(this, new User_LoadUsersAllowedToBackupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_LoadUsersAllowedToBackupCompleted(this, new User_LoadUsersAllowedToBackupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,10 +131,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnUser_UpdateFilterSettingsOperationCompleted(object arg) {
-            // When `hc` is null, nothing is raised and the outcome is lost.
-            if ((this.hc != null)) {
+            // When User_UpdateFilterSettingsCompleted is null, nothing is raised and the outcome is lost.
+            if ((this.User_UpdateFilterSettingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hc(this, new User_UpdateFilterSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_UpdateFilterSettingsCompleted(this, new User_UpdateFilterSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,10 +200,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnUser_UpdateUserOperationCompleted(object arg) {
-            // When `hd` is null, the completion is dropped.
-            if ((this.hd != null)) {
+            // When User_UpdateUserCompleted is null, the completion is dropped.
+            if ((this.User_UpdateUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hd(this, new User_UpdateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_UpdateUserCompleted(this, new User_UpdateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,10 +270,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnUser_UpdateUser1OperationCompleted(object arg) {
-            // When `he` is null, the completion is dropped.
-            if ((this.he != null)) {
+            // When User_UpdateUser1Completed is null, the completion is dropped.
+            if ((this.User_UpdateUser1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.he(this, new User_UpdateUser1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_UpdateUser1Completed(this, new User_UpdateUser1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,10 +316,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnUser_UpdateUser_Email_Status_PasswordOperationCompleted(object arg) {
-            // When `hf` is null, the completion is discarded.
-            if ((this.hf != null)) {
+            // When User_UpdateUser_Email_Status_PasswordCompleted is null, the completion is discarded.
+            if ((this.User_UpdateUser_Email_Status_PasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hf(this, new User_UpdateUser_Email_Status_PasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_UpdateUser_Email_Status_PasswordCompleted(this, new User_UpdateUser_Email_Status_PasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -357,10 +357,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnUser_UpdateUser_Locked_UnlockedOperationCompleted(object arg) {
-            // When `hg` is null, the completion is dropped.
-            if ((this.hg != null)) {
+            // When User_UpdateUser_Locked_UnlockedCompleted is null, the completion is dropped.
+            if ((this.User_UpdateUser_Locked_UnlockedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hg(this, new User_UpdateUser_Locked_UnlockedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_UpdateUser_Locked_UnlockedCompleted(this, new User_UpdateUser_Locked_UnlockedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -401,10 +401,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnUser_UpdateUser_Show_Password_Account_InformationOperationCompleted(object arg) {
-            // When `hh` is null, the completion is dropped.
-            if ((this.hh != null)) {
+            // When User_UpdateUser_Show_Password_Account_InformationCompleted is null, the completion is dropped.
+            if ((this.User_UpdateUser_Show_Password_Account_InformationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hh(this, new User_UpdateUser_Show_Password_Account_InformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_UpdateUser_Show_Password_Account_InformationCompleted(this, new User_UpdateUser_Show_Password_Account_InformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -440,10 +440,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnUser_Get_Modify_UserOperationCompleted(object arg) {
-            // When `hi` is null, the completion is dropped.
-            if ((this.hi != null)) {
+            // When User_Get_Modify_UserCompleted is null, the completion is dropped.
+            if ((this.User_Get_Modify_UserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hi(this, new User_Get_Modify_UserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_Get_Modify_UserCompleted(this, new User_Get_Modify_UserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -484,10 +484,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnUser_GetBackupStatsOperationCompleted(object arg) {
-            // When `hj` is null, the completion is dropped.
-            if ((this.hj != null)) {
+            // When User_GetBackupStatsCompleted is null, the completion is dropped.
+            if ((this.User_GetBackupStatsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hj(this, new User_GetBackupStatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_GetBackupStatsCompleted(this, new User_GetBackupStatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -598,10 +598,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnVAR_AddVAROperationCompleted(object arg) {
-            // When `hk` is null, the completion is dropped.
-            if ((this.hk != null)) {
+            // When VAR_AddVARCompleted is null, the completion is dropped.
+            if ((this.VAR_AddVARCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hk(this, new VAR_AddVARCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VAR_AddVARCompleted(this, new VAR_AddVARCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -7059,4 +7059,16 @@ namespace AllaRel.WebAPI {
             this.results = results;
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://melnera.com/webservices/vault/")]
+    public enum RoleList {
+        
+        // No file names the service's roles; the XmlSerializer reflects no enum without a member,
+        // and the whole proxy with it, so this one stands for the default value.
+        /// <remarks/>
+        None,
+    }
 }

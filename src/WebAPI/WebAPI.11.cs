@@ -63,9 +63,9 @@ namespace AllaRel.WebAPI {
         /// on this path.
         /// </summary>
         private void OnNotification_DeleteTemplateOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.Notification_DeleteTemplateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new Notification_DeleteTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Notification_DeleteTemplateCompleted(this, new Notification_DeleteTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -105,9 +105,9 @@ namespace AllaRel.WebAPI {
         }
 
         private void OnNotification_LoadTemplateOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.Notification_LoadTemplateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new Notification_LoadTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Notification_LoadTemplateCompleted(this, new Notification_LoadTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -139,9 +139,9 @@ namespace AllaRel.WebAPI {
         }
 
         private void OnNotification_LoadTemplatesOperationCompleted(object arg) {
-            if ((this.df != null)) {
+            if ((this.Notification_LoadTemplatesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new Notification_LoadTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Notification_LoadTemplatesCompleted(this, new Notification_LoadTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -173,9 +173,9 @@ namespace AllaRel.WebAPI {
         }
 
         private void OnNotification_LoadTemplateUsersOperationCompleted(object arg) {
-            if ((this.dg != null)) {
+            if ((this.Notification_LoadTemplateUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new Notification_LoadTemplateUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Notification_LoadTemplateUsersCompleted(this, new Notification_LoadTemplateUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -206,9 +206,9 @@ namespace AllaRel.WebAPI {
         }
 
         private void OnNotification_LoadTemplateValuesOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.Notification_LoadTemplateValuesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new Notification_LoadTemplateValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Notification_LoadTemplateValuesCompleted(this, new Notification_LoadTemplateValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -242,9 +242,9 @@ namespace AllaRel.WebAPI {
         }
 
         private void OnNotification_LoadTypesOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.Notification_LoadTypesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new Notification_LoadTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Notification_LoadTypesCompleted(this, new Notification_LoadTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -295,9 +295,9 @@ namespace AllaRel.WebAPI {
         }
 
         private void OnNotification_UpdateTemplateOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.Notification_UpdateTemplateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new Notification_UpdateTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Notification_UpdateTemplateCompleted(this, new Notification_UpdateTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -333,9 +333,9 @@ namespace AllaRel.WebAPI {
         }
 
         private void OnStats_WelcomeScreenOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.Stats_WelcomeScreenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new Stats_WelcomeScreenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Stats_WelcomeScreenCompleted(this, new Stats_WelcomeScreenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -366,9 +366,9 @@ namespace AllaRel.WebAPI {
         }
 
         private void OnStats_LoadBackupSetsOperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.Stats_LoadBackupSetsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dl(this, new Stats_LoadBackupSetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Stats_LoadBackupSetsCompleted(this, new Stats_LoadBackupSetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -399,9 +399,9 @@ namespace AllaRel.WebAPI {
         }
 
         private void OnStats_LoadUserBackupSetsOperationCompleted(object arg) {
-            if ((this.dm != null)) {
+            if ((this.Stats_LoadUserBackupSetsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new Stats_LoadUserBackupSetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Stats_LoadUserBackupSetsCompleted(this, new Stats_LoadUserBackupSetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -430,9 +430,9 @@ namespace AllaRel.WebAPI {
         }
 
         private void OnStatusCode_LoadStatusCodesOperationCompleted(object arg) {
-            if ((this.dn != null)) {
+            if ((this.StatusCode_LoadStatusCodesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new StatusCode_LoadStatusCodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.StatusCode_LoadStatusCodesCompleted(this, new StatusCode_LoadStatusCodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -494,9 +494,9 @@ namespace AllaRel.WebAPI {
         }
 
         private void OnSystemUser_AddSystemUserOperationCompleted(object arg) {
-            if ((this.dp != null)) {
+            if ((this.SystemUser_AddSystemUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new SystemUser_AddSystemUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SystemUser_AddSystemUserCompleted(this, new SystemUser_AddSystemUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -529,9 +529,9 @@ namespace AllaRel.WebAPI {
         }
 
         private void OnSystemUser_LoadSystemUserOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.SystemUser_LoadSystemUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new SystemUser_LoadSystemUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SystemUser_LoadSystemUserCompleted(this, new SystemUser_LoadSystemUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -560,9 +560,9 @@ namespace AllaRel.WebAPI {
         }
 
         private void OnSystemUser_LoadSystemUsersOperationCompleted(object arg) {
-            if ((this.dr != null)) {
+            if ((this.SystemUser_LoadSystemUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new SystemUser_LoadSystemUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SystemUser_LoadSystemUsersCompleted(this, new SystemUser_LoadSystemUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

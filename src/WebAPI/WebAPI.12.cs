@@ -73,13 +73,13 @@ namespace AllaRel.WebAPI {
         private void OnSystemUser_UpdateSystemUserOperationCompleted(object arg) {
             // When this field is null the completion is not forwarded. Any Error carried in the
             // arguments, including a SOAP fault, then goes unseen by the caller.
-            if ((this.dt != null)) {
+            if ((this.SystemUser_UpdateSystemUserCompleted != null)) {
                 // This cast holds because this method is only ever passed as the completion
                 // callback to InvokeAsync, which supplies InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results stays unread until the caller touches the result on the event args, so a
                 // failed call surfaces there and not in this method.
-                this.dt(this, new SystemUser_UpdateSystemUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SystemUser_UpdateSystemUserCompleted(this, new SystemUser_UpdateSystemUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -156,9 +156,9 @@ namespace AllaRel.WebAPI {
         /// </summary>
         private void OnLocation_AddLocationOperationCompleted(object arg) {
             // When the field is null, the result, including locationId and any error, is dropped.
-            if ((this.du != null)) {
+            if ((this.Location_AddLocationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.du(this, new Location_AddLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Location_AddLocationCompleted(this, new Location_AddLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,9 +258,9 @@ namespace AllaRel.WebAPI {
         /// from the asynchronous add are lost.
         /// </summary>
         private void OnLocation_AddISPLocationOperationCompleted(object arg) {
-            if ((this.dv != null)) {
+            if ((this.Location_AddISPLocationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dv(this, new Location_AddISPLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Location_AddISPLocationCompleted(this, new Location_AddISPLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace AllaRel.WebAPI {
         /// </summary>
         private void OnLocation_DeleteLocationOperationCompleted(object arg) {
             // When it is null, the status and any error from the delete go unseen.
-            if ((this.dw != null)) {
+            if ((this.Location_DeleteLocationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dw(this, new Location_DeleteLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Location_DeleteLocationCompleted(this, new Location_DeleteLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -346,9 +346,9 @@ namespace AllaRel.WebAPI {
         /// The DataSet result reaches the caller only through the event args built here.
         /// </summary>
         private void OnLocation_Get_Modify_LocationOperationCompleted(object arg) {
-            if ((this.dx != null)) {
+            if ((this.Location_Get_Modify_LocationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new Location_Get_Modify_LocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Location_Get_Modify_LocationCompleted(this, new Location_Get_Modify_LocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -391,9 +391,9 @@ namespace AllaRel.WebAPI {
         /// Completion is forwarded only when the field checked below is set.
         /// </summary>
         private void OnLocation_LoadLocationsForCustomerOperationCompleted(object arg) {
-            if ((this.dy != null)) {
+            if ((this.Location_LoadLocationsForCustomerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dy(this, new Location_LoadLocationsForCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Location_LoadLocationsForCustomerCompleted(this, new Location_LoadLocationsForCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,9 +441,9 @@ namespace AllaRel.WebAPI {
         /// Both quota values reach the asynchronous caller only through these event args.
         /// </summary>
         private void OnLocation_ReturnTotalQuotaOperationCompleted(object arg) {
-            if ((this.dz != null)) {
+            if ((this.Location_ReturnTotalQuotaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dz(this, new Location_ReturnTotalQuotaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Location_ReturnTotalQuotaCompleted(this, new Location_ReturnTotalQuotaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -542,9 +542,9 @@ namespace AllaRel.WebAPI {
         /// checked below is set.
         /// </summary>
         private void OnLocation_UpdateISPLocationOperationCompleted(object arg) {
-            if ((this.ea != null)) {
+            if ((this.Location_UpdateISPLocationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ea(this, new Location_UpdateISPLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Location_UpdateISPLocationCompleted(this, new Location_UpdateISPLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -610,9 +610,9 @@ namespace AllaRel.WebAPI {
         /// The asynchronous result is forwarded only when the field checked below is set.
         /// </summary>
         private void OnLocation_UpdateLocationOperationCompleted(object arg) {
-            if ((this.eb != null)) {
+            if ((this.Location_UpdateLocationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eb(this, new Location_UpdateLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Location_UpdateLocationCompleted(this, new Location_UpdateLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -652,9 +652,9 @@ namespace AllaRel.WebAPI {
         /// Completion is forwarded only when the field checked below is set.
         /// </summary>
         private void OnLocation_UpdateQuotaRestrictionOperationCompleted(object arg) {
-            if ((this.ec != null)) {
+            if ((this.Location_UpdateQuotaRestrictionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ec(this, new Location_UpdateQuotaRestrictionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Location_UpdateQuotaRestrictionCompleted(this, new Location_UpdateQuotaRestrictionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

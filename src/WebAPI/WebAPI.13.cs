@@ -11,13 +11,13 @@ namespace AllaRel.WebAPI {
         /// <summary>
         /// The arg is the InvokeCompletedEventArgs that InvokeAsync passes to the callback. Its
         /// Results, Error, Cancelled and UserState are copied unchanged into the typed event args.
-        /// When ed is null nothing is raised, so the outcome of the call, including any Error, is
+        /// When Customization_GetDefaultCustomizationForUserCompleted is null nothing is raised, so the outcome of the call, including any Error, is
         /// dropped.
         /// </summary>
         private void OnCustomization_GetDefaultCustomizationForUserOperationCompleted(object arg) {
-            if ((this.ed != null)) {
+            if ((this.Customization_GetDefaultCustomizationForUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new Customization_GetDefaultCustomizationForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customization_GetDefaultCustomizationForUserCompleted(this, new Customization_GetDefaultCustomizationForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -74,13 +74,13 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// This runs once per async call, whether it succeeded, failed or was cancelled. With ee
+        /// This runs once per async call, whether it succeeded, failed or was cancelled. With Customization_AddResellerPortalCustomizationCompleted
         /// unset the result is discarded.
         /// </summary>
         private void OnCustomization_AddResellerPortalCustomizationOperationCompleted(object arg) {
-            if ((this.ee != null)) {
+            if ((this.Customization_AddResellerPortalCustomizationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new Customization_AddResellerPortalCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customization_AddResellerPortalCustomizationCompleted(this, new Customization_AddResellerPortalCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,9 +115,9 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomization_DeleteResellerPortalCustomizationOperationCompleted(object arg) {
-            if ((this.ef != null)) {
+            if ((this.Customization_DeleteResellerPortalCustomizationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new Customization_DeleteResellerPortalCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customization_DeleteResellerPortalCustomizationCompleted(this, new Customization_DeleteResellerPortalCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -157,9 +157,9 @@ namespace AllaRel.WebAPI {
         private void OnCustomization_GetCustomizationOperationCompleted(object arg) {
             // The cast assumes arg is an InvokeCompletedEventArgs, which holds for callbacks
             // registered through InvokeAsync in this class.
-            if ((this.eg != null)) {
+            if ((this.Customization_GetCustomizationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eg(this, new Customization_GetCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customization_GetCustomizationCompleted(this, new Customization_GetCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +196,9 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomization_GetResellerCustomizationAvailabilityOperationCompleted(object arg) {
-            if ((this.eh != null)) {
+            if ((this.Customization_GetResellerCustomizationAvailabilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eh(this, new Customization_GetResellerCustomizationAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customization_GetResellerCustomizationAvailabilityCompleted(this, new Customization_GetResellerCustomizationAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -233,9 +233,9 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomization_GetResellerPortalCustomizationOperationCompleted(object arg) {
-            if ((this.ei != null)) {
+            if ((this.Customization_GetResellerPortalCustomizationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ei(this, new Customization_GetResellerPortalCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customization_GetResellerPortalCustomizationCompleted(this, new Customization_GetResellerPortalCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -272,9 +272,9 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomization_GetResellerPortalCustomizationsOperationCompleted(object arg) {
-            if ((this.ej != null)) {
+            if ((this.Customization_GetResellerPortalCustomizationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ej(this, new Customization_GetResellerPortalCustomizationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customization_GetResellerPortalCustomizationsCompleted(this, new Customization_GetResellerPortalCustomizationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -313,9 +313,9 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomization_GetResellerUsersUsingCustomizationOperationCompleted(object arg) {
-            if ((this.ek != null)) {
+            if ((this.Customization_GetResellerUsersUsingCustomizationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ek(this, new Customization_GetResellerUsersUsingCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customization_GetResellerUsersUsingCustomizationCompleted(this, new Customization_GetResellerUsersUsingCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -352,9 +352,9 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomization_GetWebLogoUrlOperationCompleted(object arg) {
-            if ((this.el != null)) {
+            if ((this.Customization_GetWebLogoUrlCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.el(this, new Customization_GetWebLogoUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customization_GetWebLogoUrlCompleted(this, new Customization_GetWebLogoUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -387,9 +387,9 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomization_LoadCustomizationOperationCompleted(object arg) {
-            if ((this.em != null)) {
+            if ((this.Customization_LoadCustomizationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.em(this, new Customization_LoadCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customization_LoadCustomizationCompleted(this, new Customization_LoadCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,13 +427,13 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// en is read before the args are built, so no event args are created when nothing is
+        /// Customization_SetDefaultCompleted is read before the args are built, so no event args are created when nothing is
         /// attached.
         /// </summary>
         private void OnCustomization_SetDefaultOperationCompleted(object arg) {
-            if ((this.en != null)) {
+            if ((this.Customization_SetDefaultCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.en(this, new Customization_SetDefaultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customization_SetDefaultCompleted(this, new Customization_SetDefaultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -475,9 +475,9 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomization_UpdateCustomerCustomizationOperationCompleted(object arg) {
-            if ((this.eo != null)) {
+            if ((this.Customization_UpdateCustomerCustomizationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eo(this, new Customization_UpdateCustomerCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customization_UpdateCustomerCustomizationCompleted(this, new Customization_UpdateCustomerCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,10 +517,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomization_UpdateLocationCustomizationOperationCompleted(object arg) {
-            // With ep unset, even a failed update leaves no trace through this handler.
-            if ((this.ep != null)) {
+            // With Customization_UpdateLocationCustomizationCompleted unset, even a failed update leaves no trace through this handler.
+            if ((this.Customization_UpdateLocationCustomizationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ep(this, new Customization_UpdateLocationCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customization_UpdateLocationCustomizationCompleted(this, new Customization_UpdateLocationCustomizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -561,9 +561,9 @@ namespace AllaRel.WebAPI {
         
         private void OnCustomization_UpdateResellerCustomizationAvailabilityOperationCompleted(object arg) {
             // This is the only place the async result of the availability update is surfaced.
-            if ((this.eq != null)) {
+            if ((this.Customization_UpdateResellerCustomizationAvailabilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eq(this, new Customization_UpdateResellerCustomizationAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customization_UpdateResellerCustomizationAvailabilityCompleted(this, new Customization_UpdateResellerCustomizationAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -606,15 +606,15 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// A cancelled or failed delete still reaches er, with Cancelled or Error set on the event
+        /// A cancelled or failed delete still reaches BackupSet_DeleteCompleted, with Cancelled or Error set on the event
         /// args.
         /// </summary>
         private void OnBackupSet_DeleteOperationCompleted(object arg) {
-            if ((this.er != null)) {
+            if ((this.BackupSet_DeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through as is. For a failed call the typed event args receive
                 // whatever Results InvokeAsync supplied alongside the Error.
-                this.er(this, new BackupSet_DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BackupSet_DeleteCompleted(this, new BackupSet_DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

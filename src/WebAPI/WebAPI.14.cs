@@ -1,11 +1,6 @@
 namespace AllaRel.WebAPI
 {
 
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
-    [global::System.Web.Services.WebServiceBindingAttribute(Name = "WebAPISoap", Namespace = "http://melnera.com/webservices/vault/")]
     public partial class WebAPI : global::System.Web.Services.Protocols.SoapHttpClientProtocol
     {
 

@@ -123,12 +123,12 @@ namespace AllaRel.WebAPI {
         /// outcome is carried in Error and Cancelled, not thrown here.
         /// </summary>
         private void OnCustomer_AddCustomerOperationCompleted(object arg) {
-            // When gh is null the result, including any error, is discarded silently.
-            if ((this.gh != null)) {
+            // When Customer_AddCustomerCompleted is null the result, including any error, is discarded silently.
+            if ((this.Customer_AddCustomerCompleted != null)) {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, so this cast
                 // relies on that contract.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gh(this, new Customer_AddCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customer_AddCustomerCompleted(this, new Customer_AddCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -237,10 +237,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomer_AddCustomer1OperationCompleted(object arg) {
-            // When gi is null the completion is dropped without error.
-            if ((this.gi != null)) {
+            // When Customer_AddCustomer1Completed is null the completion is dropped without error.
+            if ((this.Customer_AddCustomer1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gi(this, new Customer_AddCustomer1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customer_AddCustomer1Completed(this, new Customer_AddCustomer1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,10 +278,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomer_ReturnTotalQuotaOperationCompleted(object arg) {
-            // When gj is null the result is discarded.
-            if ((this.gj != null)) {
+            // When Customer_ReturnTotalQuotaCompleted is null the result is discarded.
+            if ((this.Customer_ReturnTotalQuotaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gj(this, new Customer_ReturnTotalQuotaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customer_ReturnTotalQuotaCompleted(this, new Customer_ReturnTotalQuotaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,10 +319,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomer_ChangeVARSalesPersonOperationCompleted(object arg) {
-            // When gk is null the result is discarded.
-            if ((this.gk != null)) {
+            // When Customer_ChangeVARSalesPersonCompleted is null the result is discarded.
+            if ((this.Customer_ChangeVARSalesPersonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gk(this, new Customer_ChangeVARSalesPersonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customer_ChangeVARSalesPersonCompleted(this, new Customer_ChangeVARSalesPersonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -356,10 +356,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomer_DeleteCustomerOperationCompleted(object arg) {
-            // When gl is null the result is discarded.
-            if ((this.gl != null)) {
+            // When Customer_DeleteCustomerCompleted is null the result is discarded.
+            if ((this.Customer_DeleteCustomerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gl(this, new Customer_DeleteCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customer_DeleteCustomerCompleted(this, new Customer_DeleteCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -394,10 +394,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomer_Get_Modify_CustomerOperationCompleted(object arg) {
-            // When gm is null the result is discarded.
-            if ((this.gm != null)) {
+            // When Customer_Get_Modify_CustomerCompleted is null the result is discarded.
+            if ((this.Customer_Get_Modify_CustomerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gm(this, new Customer_Get_Modify_CustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customer_Get_Modify_CustomerCompleted(this, new Customer_Get_Modify_CustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,10 +443,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomer_GetCustomersOperationCompleted(object arg) {
-            // When gn is null the result is discarded.
-            if ((this.gn != null)) {
+            // When Customer_GetCustomersCompleted is null the result is discarded.
+            if ((this.Customer_GetCustomersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gn(this, new Customer_GetCustomersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customer_GetCustomersCompleted(this, new Customer_GetCustomersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,10 +490,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnCustomer_GetCustomers2OperationCompleted(object arg) {
-            // When go is null the result is discarded.
-            if ((this.go != null)) {
+            // When Customer_GetCustomers2Completed is null the result is discarded.
+            if ((this.Customer_GetCustomers2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.go(this, new Customer_GetCustomers2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customer_GetCustomers2Completed(this, new Customer_GetCustomers2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

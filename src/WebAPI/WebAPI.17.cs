@@ -52,18 +52,18 @@ namespace AllaRel.WebAPI {
         
         /// <summary>
         /// Runs once an async Customer_UpdateCustomer call finishes, whether it succeeded, failed
-        /// or was cancelled. The outcome is passed on through the gp delegate.
+        /// or was cancelled. The outcome is passed on through the Customer_UpdateCustomerCompleted delegate.
         /// </summary>
         private void OnCustomer_UpdateCustomerOperationCompleted(object arg) {
-            // If nothing is attached to gp, the result and any error from the call are dropped
+            // If nothing is attached to Customer_UpdateCustomerCompleted, the result and any error from the call are dropped
             // without notice.
-            if ((this.gp != null)) {
+            if ((this.Customer_UpdateCustomerCompleted != null)) {
                 // InvokeAsync always hands its completion callback an InvokeCompletedEventArgs, so
                 // this cast relies on the handler being registered only through InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied as they are. Callers must
                 // check Error and Cancelled before reading the typed result.
-                this.gp(this, new Customer_UpdateCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customer_UpdateCustomerCompleted(this, new Customer_UpdateCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -144,7 +144,7 @@ namespace AllaRel.WebAPI {
                 string strNotes, int iResellerId, int iSalesPersonId, bool bIsTrial, int iCustomBuildId, bool bForceRebuild, bool locked, bool allowedToLogin, 
                 bool credentialsSpecified1, bool overwriteChildAccounts, bool showChangePassword, object userState) {
             // A separate cached callback from the one used by Customer_UpdateCustomer, so the two
-            // overloads raise their own completion delegates, gp and gq.
+            // overloads raise their own completion delegates, Customer_UpdateCustomerCompleted and Customer_UpdateCustomer1Completed.
             if ((this.Customer_UpdateCustomer1OperationCompleted == null)) {
                 this.Customer_UpdateCustomer1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnCustomer_UpdateCustomer1OperationCompleted);
             }
@@ -187,15 +187,15 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// Completion handler for Customer_UpdateCustomer1 requests. Its results go out through gq,
-        /// not gp.
+        /// Completion handler for Customer_UpdateCustomer1 requests. Its results go out through Customer_UpdateCustomer1Completed,
+        /// not Customer_UpdateCustomerCompleted.
         /// </summary>
         private void OnCustomer_UpdateCustomer1OperationCompleted(object arg) {
-            // With no handler attached to gq, completion is silent, including any SOAP or
+            // With no handler attached to Customer_UpdateCustomer1Completed, completion is silent, including any SOAP or
             // transport error.
-            if ((this.gq != null)) {
+            if ((this.Customer_UpdateCustomer1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gq(this, new Customer_UpdateCustomer1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customer_UpdateCustomer1Completed(this, new Customer_UpdateCustomer1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,13 +234,13 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// Passes the outcome of Customer_UpdateQuotaRestriction to gr, if anything is attached to
+        /// Passes the outcome of Customer_UpdateQuotaRestriction to Customer_UpdateQuotaRestrictionCompleted, if anything is attached to
         /// it.
         /// </summary>
         private void OnCustomer_UpdateQuotaRestrictionOperationCompleted(object arg) {
-            if ((this.gr != null)) {
+            if ((this.Customer_UpdateQuotaRestrictionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gr(this, new Customer_UpdateQuotaRestrictionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customer_UpdateQuotaRestrictionCompleted(this, new Customer_UpdateQuotaRestrictionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,13 +289,13 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// Passes the outcome of User_GetFilesFilterBySize to gs. The DataSet is inside the event
+        /// Passes the outcome of User_GetFilesFilterBySize to User_GetFilesFilterBySizeCompleted. The DataSet is inside the event
         /// args Results.
         /// </summary>
         private void OnUser_GetFilesFilterBySizeOperationCompleted(object arg) {
-            if ((this.gs != null)) {
+            if ((this.User_GetFilesFilterBySizeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gs(this, new User_GetFilesFilterBySizeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_GetFilesFilterBySizeCompleted(this, new User_GetFilesFilterBySizeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,12 +332,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// Passes the outcome of User_LoadProfiles to gt, if anything is attached to it.
+        /// Passes the outcome of User_LoadProfiles to User_LoadProfilesCompleted, if anything is attached to it.
         /// </summary>
         private void OnUser_LoadProfilesOperationCompleted(object arg) {
-            if ((this.gt != null)) {
+            if ((this.User_LoadProfilesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gt(this, new User_LoadProfilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_LoadProfilesCompleted(this, new User_LoadProfilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -390,7 +390,7 @@ namespace AllaRel.WebAPI {
                 this.User_AddUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUser_AddUserOperationCompleted);
             }
             // Sends the 15 values of the AddClient form, with no bShowChangePassword, and
-            // completes through gu.
+            // completes through User_AddUserCompleted.
             this.InvokeAsync("User_AddUser", new object[] {
                         username,
                         password,
@@ -410,12 +410,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// Passes the outcome of an async User_AddUser call to gu, if anything is attached to it.
+        /// Passes the outcome of an async User_AddUser call to User_AddUserCompleted, if anything is attached to it.
         /// </summary>
         private void OnUser_AddUserOperationCompleted(object arg) {
-            if ((this.gu != null)) {
+            if ((this.User_AddUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gu(this, new User_AddUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_AddUserCompleted(this, new User_AddUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -465,7 +465,7 @@ namespace AllaRel.WebAPI {
         public void User_AddUser1Async(string username, string password, int locationId, string rowGuid, string strLogin, string strPassword, long iQuota, 
                 string contactName, string strEmailAddress, bool bIsUnlimited, bool bIsLocked, string strNotes, long iStartQuota, bool bForceRebuild, int customizationId, 
                 bool bShowChangePassword, object userState) {
-            // A separate cached callback, so results from User_AddUser1 go to gv, not gu.
+            // A separate cached callback, so results from User_AddUser1 go to User_AddUser1Completed, not User_AddUserCompleted.
             if ((this.User_AddUser1OperationCompleted == null)) {
                 this.User_AddUser1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnUser_AddUser1OperationCompleted);
             }
@@ -491,12 +491,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// Passes the outcome of User_AddUser1 to gv, if anything is attached to it.
+        /// Passes the outcome of User_AddUser1 to User_AddUser1Completed, if anything is attached to it.
         /// </summary>
         private void OnUser_AddUser1OperationCompleted(object arg) {
-            if ((this.gv != null)) {
+            if ((this.User_AddUser1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gv(this, new User_AddUser1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_AddUser1Completed(this, new User_AddUser1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -533,12 +533,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// Passes the outcome of User_LoadExecutiveClient to gw, if anything is attached to it.
+        /// Passes the outcome of User_LoadExecutiveClient to User_LoadExecutiveClientCompleted, if anything is attached to it.
         /// </summary>
         private void OnUser_LoadExecutiveClientOperationCompleted(object arg) {
-            if ((this.gw != null)) {
+            if ((this.User_LoadExecutiveClientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gw(this, new User_LoadExecutiveClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_LoadExecutiveClientCompleted(this, new User_LoadExecutiveClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -574,12 +574,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// Passes the outcome of User_LoadFilterSettings to gx, if anything is attached to it.
+        /// Passes the outcome of User_LoadFilterSettings to User_LoadFilterSettingsCompleted, if anything is attached to it.
         /// </summary>
         private void OnUser_LoadFilterSettingsOperationCompleted(object arg) {
-            if ((this.gx != null)) {
+            if ((this.User_LoadFilterSettingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gx(this, new User_LoadFilterSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_LoadFilterSettingsCompleted(this, new User_LoadFilterSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -616,12 +616,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// Passes the outcome of User_LoadParentInfo to gy, if anything is attached to it.
+        /// Passes the outcome of User_LoadParentInfo to User_LoadParentInfoCompleted, if anything is attached to it.
         /// </summary>
         private void OnUser_LoadParentInfoOperationCompleted(object arg) {
-            if ((this.gy != null)) {
+            if ((this.User_LoadParentInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gy(this, new User_LoadParentInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_LoadParentInfoCompleted(this, new User_LoadParentInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -658,12 +658,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// Passes the outcome of User_LoadUsersForCustomer to gz, if anything is attached to it.
+        /// Passes the outcome of User_LoadUsersForCustomer to User_LoadUsersForCustomerCompleted, if anything is attached to it.
         /// </summary>
         private void OnUser_LoadUsersForCustomerOperationCompleted(object arg) {
-            if ((this.gz != null)) {
+            if ((this.User_LoadUsersForCustomerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gz(this, new User_LoadUsersForCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_LoadUsersForCustomerCompleted(this, new User_LoadUsersForCustomerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

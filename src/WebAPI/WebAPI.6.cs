@@ -7,11 +7,6 @@ using System.Data;
 using System.Threading;
 using System.CodeDom.Compiler;
 namespace AllaRel.WebAPI {
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
-	[System.Diagnostics.DebuggerStepThroughAttribute()]
-	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
-	[System.Web.Services.WebServiceBindingAttribute(Name="WebAPISoap", Namespace="http://melnera.com/webservices/vault/")]
 	public partial class WebAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Billing_AddBillingScaleVersion", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

@@ -8,15 +8,15 @@ namespace AllaRel.WebAPI {
 
     public partial class WebAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnLetters_LoadLetterOperationCompleted(object arg) {
-            // If ax is null, the completion, including any error, is dropped and nothing is
+            // If Letters_LoadLetterCompleted is null, the completion, including any error, is dropped and nothing is
             // raised.
-            if ((this.ax != null)) {
+            if ((this.Letters_LoadLetterCompleted != null)) {
                 // The protocol base hands an InvokeCompletedEventArgs to this callback, which is
                 // why the cast is made without a check.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are forwarded rather than thrown. A handler must check them
                 // before trusting Results, which keeps the index layout of the synchronous call.
-                this.ax(this, new Letters_LoadLetterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Letters_LoadLetterCompleted(this, new Letters_LoadLetterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -25,7 +25,7 @@ namespace AllaRel.WebAPI {
         /// Literal use with Wrapped style sends the parameters inside one element named after the
         /// operation.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://backupservice.example/webservices/api/Letters_UpdateDefaultSystemLetter", RequestNamespace="http://backupservice.example/webservices/api/", ResponseNamespace="http://backupservice.example/webservices/api/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Letters_UpdateDefaultSystemLetter", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Letters_UpdateDefaultSystemLetter(string username, string password, int letterType, int letterId) {
             // The string passed to Invoke must equal this method's own name. The SOAP layer looks
             // the method up by that name to read its attribute and parameter list, so renaming
@@ -65,14 +65,14 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnLetters_UpdateDefaultSystemLetterOperationCompleted(object arg) {
-            // If ay is null, the result is discarded and no error reaches the caller.
-            if ((this.ay != null)) {
+            // If Letters_UpdateDefaultSystemLetterCompleted is null, the result is discarded and no error reaches the caller.
+            if ((this.Letters_UpdateDefaultSystemLetterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new Letters_UpdateDefaultSystemLetterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Letters_UpdateDefaultSystemLetterCompleted(this, new Letters_UpdateDefaultSystemLetterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://backupservice.example/webservices/api/Letters_LoadDefaultSystemLetter", RequestNamespace="http://backupservice.example/webservices/api/", ResponseNamespace="http://backupservice.example/webservices/api/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Letters_LoadDefaultSystemLetter", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Letters_LoadDefaultSystemLetter(string username, string password, int letterType, out int letterId) {
             // The request carries only credentials and letterType. letterId is not sent; it is
             // only received.
@@ -106,14 +106,14 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnLetters_LoadDefaultSystemLetterOperationCompleted(object arg) {
-            // If az is null, the loaded letterId is discarded along with any error.
-            if ((this.az != null)) {
+            // If Letters_LoadDefaultSystemLetterCompleted is null, the loaded letterId is discarded along with any error.
+            if ((this.Letters_LoadDefaultSystemLetterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new Letters_LoadDefaultSystemLetterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Letters_LoadDefaultSystemLetterCompleted(this, new Letters_LoadDefaultSystemLetterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://backupservice.example/webservices/api/Settings_loadGeneralSettings", RequestNamespace="http://backupservice.example/webservices/api/", ResponseNamespace="http://backupservice.example/webservices/api/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Settings_loadGeneralSettings", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Settings_loadGeneralSettings(string username, string password, int userId, out System.Data.DataSet dsSettings) {
             // userId is the only selector besides the credentials; the returned settings depend on
             // it and on what the service allows for these credentials.
@@ -142,14 +142,14 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnSettings_loadGeneralSettingsOperationCompleted(object arg) {
-            // If ba is null, the DataSet and any error are dropped.
-            if ((this.ba != null)) {
+            // If Settings_loadGeneralSettingsCompleted is null, the DataSet and any error are dropped.
+            if ((this.Settings_loadGeneralSettingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new Settings_loadGeneralSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Settings_loadGeneralSettingsCompleted(this, new Settings_loadGeneralSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://backupservice.example/webservices/api/Settings_LoadPrimaryServer", RequestNamespace="http://backupservice.example/webservices/api/", ResponseNamespace="http://backupservice.example/webservices/api/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Settings_LoadPrimaryServer", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Settings_LoadPrimaryServer(string username, string password, out System.Data.DataSet dsSettings) {
             // Only credentials are sent. dsSettings is read from index 1, after the status code at
             // index 0.
@@ -175,10 +175,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnSettings_LoadPrimaryServerOperationCompleted(object arg) {
-            // If bb is null, the result is dropped.
-            if ((this.bb != null)) {
+            // If Settings_LoadPrimaryServerCompleted is null, the result is dropped.
+            if ((this.Settings_LoadPrimaryServerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new Settings_LoadPrimaryServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Settings_LoadPrimaryServerCompleted(this, new Settings_LoadPrimaryServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -186,7 +186,7 @@ namespace AllaRel.WebAPI {
         /// expressReminder and usedServerQuotaReminder are adjacent ints, so swapping them compiles
         /// and is sent without complaint. No range is checked here; any int is sent as it is.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://backupservice.example/webservices/api/Settings_NotificationSettings", RequestNamespace="http://backupservice.example/webservices/api/", ResponseNamespace="http://backupservice.example/webservices/api/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Settings_NotificationSettings", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Settings_NotificationSettings(string username, string password, int expressReminder, int usedServerQuotaReminder) {
             object[] results = this.Invoke("Settings_NotificationSettings", new object[] {
                         username,
@@ -214,10 +214,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnSettings_NotificationSettingsOperationCompleted(object arg) {
-            // If bc is null, the completion is dropped.
-            if ((this.bc != null)) {
+            // If Settings_NotificationSettingsCompleted is null, the completion is dropped.
+            if ((this.Settings_NotificationSettingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new Settings_NotificationSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Settings_NotificationSettingsCompleted(this, new Settings_NotificationSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,7 +227,7 @@ namespace AllaRel.WebAPI {
         /// transactionDeleteDays and heartbeatDeleteDays are adjacent ints. A swapped argument
         /// still compiles and is sent to the wrong field.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://backupservice.example/webservices/api/Settings_GeneralSettings", RequestNamespace="http://backupservice.example/webservices/api/", ResponseNamespace="http://backupservice.example/webservices/api/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Settings_GeneralSettings", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Settings_GeneralSettings(string username, string password, string strClientURL, string strHostAddress, string strCarbonCopy, int iBackups, string clientUrlx64, string clientUrlIA64, int trialLength, string defaultCountry, string strClientWebURL, bool bIncludeClientWebLink, int userId, bool autoFillAccountNumber, bool autoCreateLocation, int transactionDeleteDays, int heartbeatDeleteDays, string webOperatorUrl, int customizationId, bool showClientUnlimited, string strTempSpace, bool showChangePassword, out int iStatus) {
             object[] results = this.Invoke("Settings_GeneralSettings", new object[] {
                         username,
@@ -296,14 +296,14 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnSettings_GeneralSettingsOperationCompleted(object arg) {
-            // If bd is null, both the return code and iStatus are discarded.
-            if ((this.bd != null)) {
+            // If Settings_GeneralSettingsCompleted is null, both the return code and iStatus are discarded.
+            if ((this.Settings_GeneralSettingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new Settings_GeneralSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Settings_GeneralSettingsCompleted(this, new Settings_GeneralSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://backupservice.example/webservices/api/Settings_loadEmailConfig", RequestNamespace="http://backupservice.example/webservices/api/", ResponseNamespace="http://backupservice.example/webservices/api/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Settings_loadEmailConfig", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Settings_loadEmailConfig(string username, string password, out System.Data.DataSet dsEmailConfig) {
             // dsEmailConfig comes from index 1 and is a local copy built from the response.
             object[] results = this.Invoke("Settings_loadEmailConfig", new object[] {
@@ -327,14 +327,14 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnSettings_loadEmailConfigOperationCompleted(object arg) {
-            // If be is null, the completion is dropped.
-            if ((this.be != null)) {
+            // If Settings_loadEmailConfigCompleted is null, the completion is dropped.
+            if ((this.Settings_loadEmailConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new Settings_loadEmailConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Settings_loadEmailConfigCompleted(this, new Settings_loadEmailConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://backupservice.example/webservices/api/Settings_loadResellerEmailConfig", RequestNamespace="http://backupservice.example/webservices/api/", ResponseNamespace="http://backupservice.example/webservices/api/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Settings_loadResellerEmailConfig", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Settings_loadResellerEmailConfig(string username, string password, int userId, out System.Data.DataSet dsEmailConfig) {
             // Same layout as Settings_loadEmailConfig, with userId added after the credentials to
             // choose whose configuration is loaded.
@@ -361,14 +361,14 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnSettings_loadResellerEmailConfigOperationCompleted(object arg) {
-            // If bf is null, the completion is dropped.
-            if ((this.bf != null)) {
+            // If Settings_loadResellerEmailConfigCompleted is null, the completion is dropped.
+            if ((this.Settings_loadResellerEmailConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new Settings_loadResellerEmailConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Settings_loadResellerEmailConfigCompleted(this, new Settings_loadResellerEmailConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://backupservice.example/webservices/api/Settings_InsertEmailSettings", RequestNamespace="http://backupservice.example/webservices/api/", ResponseNamespace="http://backupservice.example/webservices/api/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Settings_InsertEmailSettings", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Settings_InsertEmailSettings(string username, string password, out int iStatus) {
             // Only credentials are sent. iStatus is read from index 1, after the return code at
             // index 0.
@@ -393,10 +393,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnSettings_InsertEmailSettingsOperationCompleted(object arg) {
-            // If bg is null, the completion is dropped.
-            if ((this.bg != null)) {
+            // If Settings_InsertEmailSettingsCompleted is null, the completion is dropped.
+            if ((this.Settings_InsertEmailSettingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new Settings_InsertEmailSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Settings_InsertEmailSettingsCompleted(this, new Settings_InsertEmailSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -404,7 +404,7 @@ namespace AllaRel.WebAPI {
         /// strSMTPUsername and strSMTPPassword are adjacent strings, as are strMessageFrom and
         /// strMessageFakeFrom, so a swap compiles. iPort is passed through with no range check.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://backupservice.example/webservices/api/Settings_UpdateEmailSettings", RequestNamespace="http://backupservice.example/webservices/api/", ResponseNamespace="http://backupservice.example/webservices/api/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Settings_UpdateEmailSettings", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Settings_UpdateEmailSettings(string username, string password, string strOutgoing, int iPort, string strSMTPUsername, string strSMTPPassword, string strMessageFrom, string strMessageFakeFrom, bool isHTML, out int iStatus) {
             object[] results = this.Invoke("Settings_UpdateEmailSettings", new object[] {
                         username,
@@ -445,14 +445,14 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnSettings_UpdateEmailSettingsOperationCompleted(object arg) {
-            // If bh is null, the completion is dropped.
-            if ((this.bh != null)) {
+            // If Settings_UpdateEmailSettingsCompleted is null, the completion is dropped.
+            if ((this.Settings_UpdateEmailSettingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new Settings_UpdateEmailSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Settings_UpdateEmailSettingsCompleted(this, new Settings_UpdateEmailSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://backupservice.example/webservices/api/Settings_UpdatePrimaryServer", RequestNamespace="http://backupservice.example/webservices/api/", ResponseNamespace="http://backupservice.example/webservices/api/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Settings_UpdatePrimaryServer", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Settings_UpdatePrimaryServer(string username, string password, bool PrimaryBackupServer) {
             // PrimaryBackupServer is the only value besides the credentials. The single int result
             // at index 0 is returned.
@@ -478,10 +478,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnSettings_UpdatePrimaryServerOperationCompleted(object arg) {
-            // If bi is null, the completion is dropped.
-            if ((this.bi != null)) {
+            // If Settings_UpdatePrimaryServerCompleted is null, the completion is dropped.
+            if ((this.Settings_UpdatePrimaryServerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new Settings_UpdatePrimaryServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Settings_UpdatePrimaryServerCompleted(this, new Settings_UpdatePrimaryServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,7 +490,7 @@ namespace AllaRel.WebAPI {
         /// password and strOutgoing, and useVAREmailSettings comes after isHTML. Argument lists
         /// cannot be copied between the two by position.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://backupservice.example/webservices/api/Settings_UpdateResellerEmailSettings", RequestNamespace="http://backupservice.example/webservices/api/", ResponseNamespace="http://backupservice.example/webservices/api/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Settings_UpdateResellerEmailSettings", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Settings_UpdateResellerEmailSettings(string username, string password, int userId, string strOutgoing, int iPort, string strSMTPUsername, string strSMTPPassword, string strMessageFrom, string strMessageFakeFrom, bool isHTML, bool useVAREmailSettings, out int iStatus) {
             // The array follows the signature order, with userId third and useVAREmailSettings
             // last.
@@ -537,10 +537,10 @@ namespace AllaRel.WebAPI {
         }
         
         private void OnSettings_UpdateResellerEmailSettingsOperationCompleted(object arg) {
-            // If bj is null, the completion is dropped.
-            if ((this.bj != null)) {
+            // If Settings_UpdateResellerEmailSettingsCompleted is null, the completion is dropped.
+            if ((this.Settings_UpdateResellerEmailSettingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new Settings_UpdateResellerEmailSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Settings_UpdateResellerEmailSettingsCompleted(this, new Settings_UpdateResellerEmailSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,7 +550,7 @@ namespace AllaRel.WebAPI {
         /// runtime type, and an element the XML serializer cannot write as object fails the whole
         /// call. strBCC is a single string, unlike aEmailsTo.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://backupservice.example/webservices/api/Email_EmailLetter", RequestNamespace="http://backupservice.example/webservices/api/", ResponseNamespace="http://backupservice.example/webservices/api/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Email_EmailLetter", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void Email_EmailLetter(string username, string password, int userId, string strSubject, string strMessage, object[] aEmailsTo, string strBCC, int callingUserId) {
             // The array returned by Invoke is ignored because there is nothing in it to read.
             this.Invoke("Email_EmailLetter", new object[] {

@@ -11,11 +11,11 @@ namespace AllaRel.WebAPI {
 
         /// <summary>
         /// Completion handler for the asynchronous GetAccountAndBillingScale call. It runs on the
-        /// context captured by InvokeAsync. When no handler is attached to ft, the result,
+        /// context captured by InvokeAsync. When no handler is attached to Account_GetAccountAndBillingScaleCompleted, the result,
         /// including any error, is dropped without being raised.
         /// </summary>
         private void OnAccount_GetAccountAndBillingScaleOperationCompleted(object arg) {
-            if ((this.ft != null)) {
+            if ((this.Account_GetAccountAndBillingScaleCompleted != null)) {
                 // The arg always comes from InvokeAsync, so the cast to InvokeCompletedEventArgs
                 // holds. Results is an object array laid out in the same order as the synchronous
                 // call's return values.
@@ -23,7 +23,7 @@ namespace AllaRel.WebAPI {
                 // Error, Cancelled and UserState are passed through unchanged. A subscriber must
                 // check Error before reading Results, because the typed event args throw on a
                 // failed or cancelled call.
-                this.ft(this, new Account_GetAccountAndBillingScaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Account_GetAccountAndBillingScaleCompleted(this, new Account_GetAccountAndBillingScaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -80,13 +80,13 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// This handler raises fu only when something is subscribed. Otherwise the completed
+        /// This handler raises Account_GetAccountByLoginCompleted only when something is subscribed. Otherwise the completed
         /// GetAccountByLogin result is silently discarded.
         /// </summary>
         private void OnAccount_GetAccountByLoginOperationCompleted(object arg) {
-            if ((this.fu != null)) {
+            if ((this.Account_GetAccountByLoginCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fu(this, new Account_GetAccountByLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Account_GetAccountByLoginCompleted(this, new Account_GetAccountByLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,13 +131,13 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// This handler raises fv when subscribed. The Results array keeps the status code at index
+        /// This handler raises Account_GetAccountCustomizationByLoginCompleted when subscribed. The Results array keeps the status code at index
         /// 0 and the DataSet at index 1.
         /// </summary>
         private void OnAccount_GetAccountCustomizationByLoginOperationCompleted(object arg) {
-            if ((this.fv != null)) {
+            if ((this.Account_GetAccountCustomizationByLoginCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fv(this, new Account_GetAccountCustomizationByLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Account_GetAccountCustomizationByLoginCompleted(this, new Account_GetAccountCustomizationByLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,7 +164,7 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// This is the asynchronous form of GetAccountsByType. Its result is delivered through fw.
+        /// This is the asynchronous form of GetAccountsByType. Its result is delivered through Account_GetAccountsByTypeCompleted.
         /// </summary>
         public void Account_GetAccountsByTypeAsync(string username, string password, string accountType, object userState) {
             if ((this.Account_GetAccountsByTypeOperationCompleted == null)) {
@@ -177,12 +177,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// This handler is a no-op when fw has no subscriber.
+        /// This handler is a no-op when Account_GetAccountsByTypeCompleted has no subscriber.
         /// </summary>
         private void OnAccount_GetAccountsByTypeOperationCompleted(object arg) {
-            if ((this.fw != null)) {
+            if ((this.Account_GetAccountsByTypeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fw(this, new Account_GetAccountsByTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Account_GetAccountsByTypeCompleted(this, new Account_GetAccountsByTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,12 +218,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// This handler raises fx for the quota-stats call.
+        /// This handler raises Account_GetAccountWithUsedQuotaStatsCompleted for the quota-stats call.
         /// </summary>
         private void OnAccount_GetAccountWithUsedQuotaStatsOperationCompleted(object arg) {
-            if ((this.fx != null)) {
+            if ((this.Account_GetAccountWithUsedQuotaStatsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fx(this, new Account_GetAccountWithUsedQuotaStatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Account_GetAccountWithUsedQuotaStatsCompleted(this, new Account_GetAccountWithUsedQuotaStatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,12 +289,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// This handler raises fy when subscribed.
+        /// This handler raises EmailReportTemplate_AddCompleted when subscribed.
         /// </summary>
         private void OnEmailReportTemplate_AddOperationCompleted(object arg) {
-            if ((this.fy != null)) {
+            if ((this.EmailReportTemplate_AddCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fy(this, new EmailReportTemplate_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EmailReportTemplate_AddCompleted(this, new EmailReportTemplate_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,7 +318,7 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// The asynchronous delete. Its completion is raised through fz.
+        /// The asynchronous delete. Its completion is raised through EmailReportTemplate_DeleteCompleted.
         /// </summary>
         public void EmailReportTemplate_DeleteAsync(string username, string password, int id, object userState) {
             if ((this.EmailReportTemplate_DeleteOperationCompleted == null)) {
@@ -331,12 +331,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// This handler is a no-op without a subscriber on fz.
+        /// This handler is a no-op without a subscriber on EmailReportTemplate_DeleteCompleted.
         /// </summary>
         private void OnEmailReportTemplate_DeleteOperationCompleted(object arg) {
-            if ((this.fz != null)) {
+            if ((this.EmailReportTemplate_DeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fz(this, new EmailReportTemplate_DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EmailReportTemplate_DeleteCompleted(this, new EmailReportTemplate_DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -360,7 +360,7 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// The asynchronous form, raised through ga.
+        /// The asynchronous form, raised through EmailReportTemplate_GetAccountsCompleted.
         /// </summary>
         public void EmailReportTemplate_GetAccountsAsync(string username, string password, int emailReportTemplateId, object userState) {
             if ((this.EmailReportTemplate_GetAccountsOperationCompleted == null)) {
@@ -373,12 +373,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// This handler raises ga when subscribed.
+        /// This handler raises EmailReportTemplate_GetAccountsCompleted when subscribed.
         /// </summary>
         private void OnEmailReportTemplate_GetAccountsOperationCompleted(object arg) {
-            if ((this.ga != null)) {
+            if ((this.EmailReportTemplate_GetAccountsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ga(this, new EmailReportTemplate_GetAccountsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EmailReportTemplate_GetAccountsCompleted(this, new EmailReportTemplate_GetAccountsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -399,7 +399,7 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// The asynchronous GetAll, raised through gb.
+        /// The asynchronous GetAll, raised through EmailReportTemplate_GetAllCompleted.
         /// </summary>
         public void EmailReportTemplate_GetAllAsync(string username, string password, object userState) {
             if ((this.EmailReportTemplate_GetAllOperationCompleted == null)) {
@@ -411,12 +411,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// This handler raises gb when subscribed.
+        /// This handler raises EmailReportTemplate_GetAllCompleted when subscribed.
         /// </summary>
         private void OnEmailReportTemplate_GetAllOperationCompleted(object arg) {
-            if ((this.gb != null)) {
+            if ((this.EmailReportTemplate_GetAllCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gb(this, new EmailReportTemplate_GetAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EmailReportTemplate_GetAllCompleted(this, new EmailReportTemplate_GetAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -439,7 +439,7 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// The asynchronous GetOne, raised through gc.
+        /// The asynchronous GetOne, raised through EmailReportTemplate_GetOneCompleted.
         /// </summary>
         public void EmailReportTemplate_GetOneAsync(string username, string password, int id, object userState) {
             if ((this.EmailReportTemplate_GetOneOperationCompleted == null)) {
@@ -452,12 +452,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// This handler raises gc when subscribed.
+        /// This handler raises EmailReportTemplate_GetOneCompleted when subscribed.
         /// </summary>
         private void OnEmailReportTemplate_GetOneOperationCompleted(object arg) {
-            if ((this.gc != null)) {
+            if ((this.EmailReportTemplate_GetOneCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gc(this, new EmailReportTemplate_GetOneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EmailReportTemplate_GetOneCompleted(this, new EmailReportTemplate_GetOneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,7 +490,7 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// The asynchronous update, raised through gd.
+        /// The asynchronous update, raised through EmailReportTemplate_UpdateCompleted.
         /// </summary>
         public void EmailReportTemplate_UpdateAsync(string username, string password, int id, string templateName, string description, string exportType, bool autoDiscover, string customEmailList, int statusCode, string parameters, int letterId, object userState) {
             if ((this.EmailReportTemplate_UpdateOperationCompleted == null)) {
@@ -512,12 +512,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// This handler raises gd when subscribed.
+        /// This handler raises EmailReportTemplate_UpdateCompleted when subscribed.
         /// </summary>
         private void OnEmailReportTemplate_UpdateOperationCompleted(object arg) {
-            if ((this.gd != null)) {
+            if ((this.EmailReportTemplate_UpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gd(this, new EmailReportTemplate_UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EmailReportTemplate_UpdateCompleted(this, new EmailReportTemplate_UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -543,7 +543,7 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// The asynchronous recipient update, raised through ge.
+        /// The asynchronous recipient update, raised through EmailReportTemplate_UpdateUserCompleted.
         /// </summary>
         public void EmailReportTemplate_UpdateUserAsync(string username, string password, int emailReportTemplateId, int userId, bool send, object userState) {
             if ((this.EmailReportTemplate_UpdateUserOperationCompleted == null)) {
@@ -558,12 +558,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// This handler raises ge when subscribed.
+        /// This handler raises EmailReportTemplate_UpdateUserCompleted when subscribed.
         /// </summary>
         private void OnEmailReportTemplate_UpdateUserOperationCompleted(object arg) {
-            if ((this.ge != null)) {
+            if ((this.EmailReportTemplate_UpdateUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ge(this, new EmailReportTemplate_UpdateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EmailReportTemplate_UpdateUserCompleted(this, new EmailReportTemplate_UpdateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -596,7 +596,7 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// The asynchronous profile update, raised through gf.
+        /// The asynchronous profile update, raised through Profile_UpdateProfileCompleted.
         /// </summary>
         public void Profile_UpdateProfileAsync(string username, string password, string strCompany, string locationName, string strFirstName, string strLastName, string strPhone, string strEmail, string strRowGuid, object userState) {
             if ((this.Profile_UpdateProfileOperationCompleted == null)) {
@@ -615,12 +615,12 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// This handler raises gf when subscribed.
+        /// This handler raises Profile_UpdateProfileCompleted when subscribed.
         /// </summary>
         private void OnProfile_UpdateProfileOperationCompleted(object arg) {
-            if ((this.gf != null)) {
+            if ((this.Profile_UpdateProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gf(this, new Profile_UpdateProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Profile_UpdateProfileCompleted(this, new Profile_UpdateProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -643,7 +643,7 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// The asynchronous profile fetch, raised through gg.
+        /// The asynchronous profile fetch, raised through Profile_Get_Modify_ProfileCompleted.
         /// </summary>
         public void Profile_Get_Modify_ProfileAsync(string username, string password, string strGuid, object userState) {
             if ((this.Profile_Get_Modify_ProfileOperationCompleted == null)) {
@@ -656,13 +656,13 @@ namespace AllaRel.WebAPI {
         }
         
         /// <summary>
-        /// This handler raises gg when subscribed. Without a subscriber, the fetched profile is
+        /// This handler raises Profile_Get_Modify_ProfileCompleted when subscribed. Without a subscriber, the fetched profile is
         /// discarded.
         /// </summary>
         private void OnProfile_Get_Modify_ProfileOperationCompleted(object arg) {
-            if ((this.gg != null)) {
+            if ((this.Profile_Get_Modify_ProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gg(this, new Profile_Get_Modify_ProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Profile_Get_Modify_ProfileCompleted(this, new Profile_Get_Modify_ProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

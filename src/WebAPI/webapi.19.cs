@@ -589,5 +589,23 @@ namespace AllaRel.WebAPI {
         public void Billing_LoadCustomersUsingBillingScaleForVARAsync(string username, string password, int billingScaleId, int varId) {
             this.Billing_LoadCustomersUsingBillingScaleForVARAsync(username, password, billingScaleId, varId, null);
         }
+        
+        public void Billing_LoadCustomersUsingBillingScaleForVARAsync(string username, string password, int billingScaleId, int varId, object userState) {
+            if ((this.Billing_LoadCustomersUsingBillingScaleForVAROperationCompleted == null)) {
+                this.Billing_LoadCustomersUsingBillingScaleForVAROperationCompleted = new System.Threading.SendOrPostCallback(this.OnBilling_LoadCustomersUsingBillingScaleForVAROperationCompleted);
+            }
+            this.InvokeAsync("Billing_LoadCustomersUsingBillingScaleForVAR", new object[] {
+                        username,
+                        password,
+                        billingScaleId,
+                        varId}, this.Billing_LoadCustomersUsingBillingScaleForVAROperationCompleted, userState);
+        }
+        
+        private void OnBilling_LoadCustomersUsingBillingScaleForVAROperationCompleted(object arg) {
+            if ((this.Billing_LoadCustomersUsingBillingScaleForVARCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Billing_LoadCustomersUsingBillingScaleForVARCompleted(this, new Billing_LoadCustomersUsingBillingScaleForVARCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
