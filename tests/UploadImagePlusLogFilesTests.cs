@@ -19,7 +19,8 @@ namespace BackupHeartbeat.Tests
         // Starts the built service with mono-service, as the README does, until done() holds.
         static void RunService(Func<bool> done)
         {
-            ProcessStartInfo start = new ProcessStartInfo("mono-service", "--no-daemon -l:" + Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".lock") + " BackupHeartbeat.exe");
+            string lockFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".lock");
+            ProcessStartInfo start = new ProcessStartInfo("mono-service", "--no-daemon -l:" + lockFile + " BackupHeartbeat.exe");
             start.WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory;
             start.UseShellExecute = false;
             using (Process service = Process.Start(start))
@@ -29,6 +30,7 @@ namespace BackupHeartbeat.Tests
                 service.Kill();
                 service.WaitForExit();
             }
+            File.Delete(lockFile);
         }
 
         [Fact]
