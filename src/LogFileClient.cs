@@ -25,11 +25,10 @@ namespace AllaRel
         public LogFileError UploadLogFile(string logfilePath)
         {
             LogFileError error = LogFileError.ERROR;
+            AllaRel.LogFileServerRef.LogFileServerClient client = null;
 
             try
             {
-                AllaRel.LogFileServerRef.LogFileServerClient client = null;
-
                 string useHTTPS = Properties.Settings.Default.UseHTTPS.ToString();
                 if (useHTTPS == "true" || useHTTPS == "True" || useHTTPS == "TRUE" || useHTTPS == "True")
                 {
@@ -126,7 +125,16 @@ namespace AllaRel
             }
             catch (Exception ex)
             {
-                string test = ex.Message;
+                if (ex is System.IO.FileNotFoundException || ex is System.IO.DirectoryNotFoundException)
+                    error = LogFileError.FILE_NOT_FOUND;
+                else if (ex is UnauthorizedAccessException || ex is System.Security.SecurityException)
+                    error = LogFileError.FILE_ACCESS_DENIED;
+                BackupClient.ClientCommand.Log.writeOutLog(BackupClient.ClientCommand.Global.returnError("Error, ImagePlus Log file could not be uploaded : " + logfilePath, ex), false, BackupClient.ClientCommand.Log.bEnableLog, 1);
+            }
+            finally
+            {
+                if (client != null && client.State != CommunicationState.Closed)
+                    client.Abort();
             }
 
             return error;

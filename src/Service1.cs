@@ -182,7 +182,7 @@ namespace AllaRel
                         {
                             try
                             {
-                                processedServerLinks.Add(downloadLink);
+                                string serverLink = downloadLink;
                                 downloadLink = BackupClient.ClientCommand.Command.AddForeSlash(downloadLink) + "WebAPI.asmx";
                                 password = BackupClient.ClientCommand.Command.Decrypt(password);
 
@@ -199,6 +199,7 @@ namespace AllaRel
                                 {
                                     if (ws.Heartbeat_GetAccountCommands(username, password, System.Environment.MachineName, out xmlResult) == 0)
                                     {
+                                        processedServerLinks.Add(serverLink);
                                         if (xmlResult != "")
                                         {
                                             strLog = BackupClient.ClientCommand.Global.returnError("Success, retrieved a list of commands for this user");
