@@ -1001,6 +1001,10 @@ namespace AllaRel.WebAPI {
         /// </summary>
         public event User_UpdateUser1CompletedEventHandler User_UpdateUser1Completed;
 
+        /// <summary>
+        /// Completed events are raised on the context that started the call. Handlers that touch UI
+        /// or request state depend on that context being present.
+        /// </summary>
         public event User_UpdateUser_Email_Status_PasswordCompletedEventHandler User_UpdateUser_Email_Status_PasswordCompleted;
 
         public event User_UpdateUser_Locked_UnlockedCompletedEventHandler User_UpdateUser_Locked_UnlockedCompleted;
@@ -1349,11 +1353,6 @@ namespace AllaRel.WebAPI {
                 this.Reports_GetAccountUsagesCompleted(this, new Reports_GetAccountUsagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        
-        /// <summary>
-        /// Completed events are raised on the context that started the call. Handlers that touch UI
-        /// or request state depend on that context being present.
-        /// </summary>
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://melnera.com/webservices/vault/Heartbeat_GetAccountCommands", RequestNamespace="http://melnera.com/webservices/vault/", ResponseNamespace="http://melnera.com/webservices/vault/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

@@ -1,7 +1,7 @@
 // Stand-in for the log file server that the service uploads ImagePlus log files to: a self-hosted
 // WCF service on the two endpoints of src/App.config, implementing the project's own ILogFileServer.
 // It stores each uploaded file under its file name in the folder given when it starts.
-// Usage: mono LogFileServer.exe UPLOAD_FOLDER [BASE_ADDRESS]   (default http://localhost:8731/LogFileServer/)
+// Usage: mono LogFileServer.exe UPLOAD_FOLDER   (listens at http://localhost:8731/LogFileServer/)
 using System;
 using System.IO;
 using System.ServiceModel;
@@ -55,7 +55,7 @@ namespace Stubs
         static void Main(string[] args)
         {
             string folder = Directory.CreateDirectory(args[0]).FullName;
-            string address = args.Length > 1 ? args[1] : "http://localhost:8731/LogFileServer/";
+            string address = "http://localhost:8731/LogFileServer/";
             const int size = 64 * 1024 * 1024;
 
             WSHttpBinding ws = new WSHttpBinding(SecurityMode.None) { MaxReceivedMessageSize = size };
