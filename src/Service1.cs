@@ -139,7 +139,7 @@ namespace AllaRel
                         XmlDocument doc = new XmlDocument();
                         doc.XmlResolver = null;
                         string downloadLink = "";
-                        string downLoadLink1 = "";
+                        string downloadClientLink = "";
                         string username = "";
                         string password = "";
 
@@ -156,7 +156,7 @@ namespace AllaRel
                                 strLog = BackupClient.ClientCommand.Global.returnError("Error getting the WebOperator link", e5);
                                 BackupClient.ClientCommand.Log.writeOutLog(strLog, false, BackupClient.ClientCommand.Log.bEnableLog, 1);
                             }
-                            downLoadLink1 = Command.AddForeSlash(downloadLink);
+                            downloadClientLink = Command.AddForeSlash(downloadLink);
 
                             username = doc.DocumentElement.ChildNodes[1].ChildNodes[0].Value;
                             password = doc.DocumentElement.ChildNodes[2].ChildNodes[0].Value;
@@ -205,12 +205,12 @@ namespace AllaRel
                                             strLog = BackupClient.ClientCommand.Global.returnError("Success, retrieved a list of commands for this user");
                                             BackupClient.ClientCommand.Log.writeOutLog(strLog, false, BackupClient.ClientCommand.Log.bEnableLog, 0);
 
-                                            XmlDocument doc1 = new XmlDocument();
-                                            doc1.XmlResolver = null;
+                                            XmlDocument commandsDoc = new XmlDocument();
+                                            commandsDoc.XmlResolver = null;
                                             try
                                             {
-                                                doc1.LoadXml(xmlResult);
-                                                XmlNodeList commands = doc1.SelectNodes("/commands/command");
+                                                commandsDoc.LoadXml(xmlResult);
+                                                XmlNodeList commands = commandsDoc.SelectNodes("/commands/command");
 
                                                 foreach (XmlNode cmdNode in commands)
                                                 {
@@ -222,7 +222,7 @@ namespace AllaRel
                                                     {
                                                         cmd.Username = username;
                                                         cmd.Password = password;
-                                                        cmd.DownloadClientLink = downLoadLink1;
+                                                        cmd.DownloadClientLink = downloadClientLink;
 
                                                         try
                                                         {
