@@ -29,8 +29,7 @@ namespace AllaRel
 
             try
             {
-                string useHTTPS = Properties.Settings.Default.UseHTTPS.ToString();
-                if (useHTTPS == "true" || useHTTPS == "True" || useHTTPS == "TRUE" || useHTTPS == "True")
+                if (Properties.Settings.Default.UseHTTPS)
                 {
                     client = new LogFileServerRef.LogFileServerClient("WSHttpBinding_ILogFileServer");
                 }
